@@ -1,0 +1,31 @@
+/*
+ * Runs the main form. Any exception escaping it is saved through ErrorLog and reported to the
+ * user, after which Main returns and the app closes.
+ */
+using System;
+using System.Windows.Forms;
+
+namespace DriveShaft
+{
+  static class Program
+  {
+    /// <summary>
+    /// The main entry point for the application.
+    /// </summary>
+    [MTAThread]
+    static void Main()
+    {
+      try     
+      {
+        Application.Run(new FormMain());
+      }
+      catch(Exception e)
+      {
+        QuaraTec.ErrorLog.Save(e);
+        MessageBox.Show("I am sorry but a critical error occured and application will be closed. "+
+                        "Error details have been saved into error.log file located in application folder.");
+      }
+    }
+
+  }
+}
