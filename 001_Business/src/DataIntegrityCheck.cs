@@ -104,21 +104,21 @@ namespace Business
                 {
                     discrepanciesNumber++;
                     RaportAddDescription("reminder item for unknown car [id:" + item.PKReminder + ", " + item.FKCar + "]");
-                    if (fixDiscrepancies) TableOperations.DeleteOperation(item.PKReminder);
+                    if (fixDiscrepancies) TableReminders.DeleteReminder(item.PKReminder);
                 }
                 // Operation type presence
                 if (TableOperationTypes.GetSingleOperationType(item.FKOperationType) == null)
                 {
                     discrepanciesNumber++;
                     RaportAddDescription("reminder item with unknown operation type [id:" + item.PKReminder + ", " + item.FKOperationType + "]");
-                    if (fixDiscrepancies) TableOperations.DeleteOperation(item.PKReminder);
+                    if (fixDiscrepancies) TableReminders.DeleteReminder(item.PKReminder);
                 }
                 // Reminder type presence
                 if (VirtualTableReminderTypes.GetSingleReminderType(item.FKReminderType) == null)
 				{
 					discrepanciesNumber++;
                     RaportAddDescription("reminder item with unknown reminder type [id:" + item.PKReminder + ", " + item.FKReminderType + "]");
-                    if (fixDiscrepancies) TableOperations.DeleteOperation(item.PKReminder);
+                    if (fixDiscrepancies) TableReminders.DeleteReminder(item.PKReminder);
                 }
             }
 

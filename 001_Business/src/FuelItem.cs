@@ -49,8 +49,8 @@ namespace Business
       UnitItem uiFrom = VirtualTableUnits.GetSingleUnit(UnitItem.EUnitType.Capacity, FKUnitCapacity);
       UnitItem uiTo = VirtualTableUnits.GetSingleUnit(UnitItem.EUnitType.Capacity, unitId);
 
-      amountUnified = Amount / uiFrom.MetricFactor;
-      amountUnified *= uiTo.MetricFactor;
+      amountUnified = Amount * uiFrom.MetricFactor;
+      amountUnified /= uiTo.MetricFactor;
 
       return amountUnified;
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
-using QuaraTec.Sys;
 using System.Windows.Forms;
 
 namespace Business

@@ -278,6 +278,7 @@ namespace Business
             command.Parameters.Add(DBCommon.Parameter("@FKUnitCapacity", DbType.Int64, "FKUnitCapacity", fuelItem.FKUnitCapacity));
 
             long retVal = DBCommon.ExecuteNonQuery(command, true);
+            fuelItem.PKFuel = retVal;
 
             DateOrderReassign(fuelItem, EDateOrderReassignType.Insert);
 

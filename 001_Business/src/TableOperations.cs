@@ -298,6 +298,7 @@ namespace Business
             cmd.Parameters.Add(DBCommon.Parameter("@Description", System.Data.DbType.String, "Description", operationItem.Notes));
 
             long out_id = DBCommon.ExecuteNonQuery(cmd, true);
+            operationItem.PKOperation = out_id;
 
             DateOrderReassign(operationItem, EDateOrderReassignType.Insert);
 
