@@ -295,10 +295,10 @@ namespace DriveShaft
                 if (res == DialogResult.Yes)
                 {
                     ReminderTypeItem reminderType = VirtualTableReminderTypes.GetSingleReminderType(reminder.FKReminderType);
-                    // Only reminders of type Date_Only or Drive_WS_Date are switched off;
+                    // Only the one-shot types ExactDate and ExactDistance are switched off;
                     // reminders of other types stay active and can come due again.
-                    if (reminderType.ReminderType == ReminderTypeItem.EReminderType.Date_Only ||
-                        reminderType.ReminderType == ReminderTypeItem.EReminderType.Drive_WS_Date)
+                    if (reminderType.ReminderType == ReminderTypeItem.EReminderType.ExactDate ||
+                        reminderType.ReminderType == ReminderTypeItem.EReminderType.ExactDistance)
                     {
                         reminder.Active = false;
 

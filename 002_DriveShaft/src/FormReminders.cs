@@ -79,13 +79,13 @@ namespace DriveShaft
 
                 t.FKReminderType = lastReminder.FKReminderType;
                 t.FKOperationType = lastReminder.FKOperationType;
-                // The three Feeling types copy the date interval and every other type copies the
+                // The three date types copy the date interval and every other type copies the
                 // number interval, so only one interval field is carried over.
                 switch (VirtualTableReminderTypes.GetSingleReminderType(t.FKReminderType).ReminderType)
                 {
-                    case ReminderTypeItem.EReminderType.FeelingAirCondition:
-                    case ReminderTypeItem.EReminderType.FeelingExhaustArtifact:
-                    case ReminderTypeItem.EReminderType.FeelingMufflerSound:
+                    case ReminderTypeItem.EReminderType.ExactDate:
+                    case ReminderTypeItem.EReminderType.RepeatedMonthly:
+                    case ReminderTypeItem.EReminderType.RepeatedYearly:
                         t.ReminderIntervalDate = lastReminder.ReminderIntervalDate;
                         break;
                     default:

@@ -1,7 +1,7 @@
 /*
  * Shows the settings panel in a full screen with no menu. Both the save and close buttons only
  * close the form, and the panel's export/import request opens the export/import form as a child
- * dialog.
+ * dialog. A tap on the title opens the admin form.
  */
 using System;
 using System.Windows.Forms;
@@ -16,6 +16,8 @@ namespace DriveShaft
 
 			// Microsoft Visual Studio.NET Compact Framework
 			if (Menu != null) Menu.Dispose();
+
+			labelTitle.Click += new EventHandler(labelTitle_Click);
 		}
 
 		private void FormSettings_Load( object sender, EventArgs e )
@@ -41,6 +43,11 @@ namespace DriveShaft
 		{
 			FormExportImport f = new FormExportImport();
 			DialogResult d = ChildShowDialog(f);
+		}
+
+		private void labelTitle_Click(object sender, EventArgs e)
+		{
+			ChildShowDialog(new FormSettingsAdmin());
 		}
 	}
 

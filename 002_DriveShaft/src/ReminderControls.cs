@@ -55,9 +55,9 @@ namespace DriveShaft
       // days".
       switch (VirtualTableReminderTypes.GetSingleReminderType(this[listIndex].ReminderItem.FKReminderType).ReminderType)
       {
-        case ReminderTypeItem.EReminderType.OilChange:
-        case ReminderTypeItem.EReminderType.RowerFluidChange:
-        case ReminderTypeItem.EReminderType.CarObligatoryTestDate:
+        case ReminderTypeItem.EReminderType.ExactDate:
+        case ReminderTypeItem.EReminderType.RepeatedMonthly:
+        case ReminderTypeItem.EReminderType.RepeatedYearly:
           reminderItemGUI.ReminderInterval = this[listIndex].ReminderItem.ReminderIntervalDate.ToString("yyyy-MM-dd");
           break;
         default:
@@ -101,16 +101,16 @@ namespace DriveShaft
       // Types not listed here leave IntervalUnit as it was, which is empty for a new item.
       switch (reminderTypeItem.ReminderType)
       {
-        case ReminderTypeItem.EReminderType.OilChange:
-        case ReminderTypeItem.EReminderType.RowerFluidChange:
-        case ReminderTypeItem.EReminderType.CarObligatoryTestDate:
+        case ReminderTypeItem.EReminderType.ExactDate:
+        case ReminderTypeItem.EReminderType.RepeatedMonthly:
+        case ReminderTypeItem.EReminderType.RepeatedYearly:
           IntervalUnit = "";
           break;
-        case ReminderTypeItem.EReminderType.CarRepeatableObligatoryTestDate:
+        case ReminderTypeItem.EReminderType.DaysElapsed:
           IntervalUnit = "days";
           break;
-        case ReminderTypeItem.EReminderType.OilInfo:
-        case ReminderTypeItem.EReminderType.ServiceInfo:
+        case ReminderTypeItem.EReminderType.DistanceElapsed:
+        case ReminderTypeItem.EReminderType.ExactDistance:
           CarItem carItem = TableCars.GetSingleCar(item.FKCar);
           UnitItem unitItem = VirtualTableUnits.GetSingleUnit(UnitItem.EUnitType.Distance, carItem.FKUnitDistance);
           IntervalUnit = unitItem.NameShort;

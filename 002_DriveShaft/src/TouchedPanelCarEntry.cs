@@ -10,6 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using AssemblyTools = QuaraTec.Utils;
 
 using CysaRia;
 using QuaraTec;
@@ -35,20 +36,20 @@ namespace DriveShaft
             this.TPVF.ResetPosition();      // otherwise the Panel is not correctly positioned at start
 
             // fill the combobox with data
-            List<UnitItem> list = VirtualTableUnits.GetUnitsByType(UnitItem.EUnitType.DISTANCE);
+            List<UnitItem> list = VirtualTableUnits.GetUnitsByType(UnitItem.EUnitType.Distance);
             // Each box gets only the units of its own type, all loaded in the same value mode, so
             // the CarUnit... properties can read and set them through the matching
             // VirtualTableUnits calls.
-            VirtualTableUnits.LoadUnitsToComboBox(this.cbUnitsDistance, list, VirtualTableUnits.EUnitComboBoxValueType.UNIT_ITEM_ID_BY_VALUE, -1);
+            VirtualTableUnits.LoadUnitsToComboBox(this.cbUnitsDistance, list, VirtualTableUnits.EUnitComboBoxValueType.NameLong, -1);
 
-            List<UnitItem> listCapacity = VirtualTableUnits.GetUnitsByType(UnitItem.EUnitType.CAPACITY);
-            VirtualTableUnits.LoadUnitsToComboBox(this.cbUnitsCapacity, listCapacity, VirtualTableUnits.EUnitComboBoxValueType.UNIT_ITEM_ID_BY_VALUE, -1);
+            List<UnitItem> listCapacity = VirtualTableUnits.GetUnitsByType(UnitItem.EUnitType.Capacity);
+            VirtualTableUnits.LoadUnitsToComboBox(this.cbUnitsCapacity, listCapacity, VirtualTableUnits.EUnitComboBoxValueType.NameLong, -1);
 
-            List<UnitItem> listCurrency = VirtualTableUnits.GetUnitsByType(UnitItem.EUnitType.CURRENCY);
-            VirtualTableUnits.LoadUnitsToComboBox(this.cbUnitsCurrency, listCurrency, VirtualTableUnits.EUnitComboBoxValueType.UNIT_ITEM_ID_BY_VALUE, -1);
+            List<UnitItem> listCurrency = VirtualTableUnits.GetUnitsByType(UnitItem.EUnitType.Currency);
+            VirtualTableUnits.LoadUnitsToComboBox(this.cbUnitsCurrency, listCurrency, VirtualTableUnits.EUnitComboBoxValueType.NameLong, -1);
 
-            List<UnitItem> listConsumption = VirtualTableUnits.GetUnitsByType(UnitItem.EUnitType.FUEL_CONSUMPTION);
-            VirtualTableUnits.LoadUnitsToComboBox(this.cbUnitsConsumption, listConsumption, VirtualTableUnits.EUnitComboBoxValueType.UNIT_ITEM_ID_BY_VALUE, -1);
+            List<UnitItem> listConsumption = VirtualTableUnits.GetUnitsByType(UnitItem.EUnitType.Consumption);
+            VirtualTableUnits.LoadUnitsToComboBox(this.cbUnitsConsumption, listConsumption, VirtualTableUnits.EUnitComboBoxValueType.NameLong, -1);
         }
 
 
@@ -61,7 +62,7 @@ namespace DriveShaft
                 // The helper is created lazily on first access and then reused by the constructor,
                 // OnResize and GetTouchedPanelFunctionality.
                 if (_TPVF == null)
-                    _TPVF = new TouchedPanelFunctionality(this, this.panelItems, this.timerAnim, TouchedPanelFunctionality.AxeMovement.VERTICAL);
+                    _TPVF = new TouchedPanelFunctionality(this, this.panelItems, this.timerAnim, TouchedPanelFunctionality.AxeMovement.Vertical);
                 return _TPVF;
             }
         }

@@ -205,7 +205,7 @@ namespace DriveShaft
       bool error = false;
       // An unreadable file is recorded with record and field -1 and skips parsing entirely,
       // leading straight to the error branch.
-      if (csvFormatter.ReadData() != CsvFormat.EExitCode.NoErrors)
+      if (csvFormatter.ReadData() != CsvFormat.EExitCode.Ok)
       {
         ErrorDescription(sbError, -1, -1, "input file cannot be read [" + filePath + "]");
         error = true;
@@ -327,7 +327,7 @@ namespace DriveShaft
       List<OperationItem> operationsList = new List<OperationItem>();
       StringBuilder sbError = new StringBuilder();
       bool error = false;
-      if (csvFormatter.ReadData() != CsvFormat.EExitCode.NoErrors)
+      if (csvFormatter.ReadData() != CsvFormat.EExitCode.Ok)
       {
         ErrorDescription(sbError, -1, -1, "input file cannot be read [" + filePath + "]");
         error = true;
@@ -470,7 +470,7 @@ namespace DriveShaft
       List<ReminderItem> remindersList = new List<ReminderItem>();
       StringBuilder sbError = new StringBuilder();
       bool error = false;
-      if (csvFormatter.ReadData() != CsvFormat.EExitCode.NoErrors)
+      if (csvFormatter.ReadData() != CsvFormat.EExitCode.Ok)
       {
         ErrorDescription(sbError, -1, -1, "input file cannot be read [" + filePath + "]");
         error = true;

@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CysaRia;
 using AssemblyTools = QuaraTec.Utils;
-using BusinessTools = Business.Utils;
 
 
 namespace DriveShaft
@@ -42,12 +41,12 @@ namespace DriveShaft
             // Fills the fuel unit list with volume units and the price list with currency units,
             // both shown by name.
             Business.VirtualTableUnits.LoadUnitsToComboBox
-                (this.cbUnitsCapacityFuel, Business.VirtualTableUnits.GetUnitsByType(Business.UnitItem.EUnitType.Volume),
-                Business.VirtualTableUnits.EUnitComboBoxValueType.Name, 0);
+                (this.cbUnitsCapacityFuel, Business.VirtualTableUnits.GetUnitsByType(Business.UnitItem.EUnitType.Capacity),
+                Business.VirtualTableUnits.EUnitComboBoxValueType.NameLong, 0);
 
             Business.VirtualTableUnits.LoadUnitsToComboBox
                 (this.cbCurrenciesUnitPrice, Business.VirtualTableUnits.GetUnitsByType(Business.UnitItem.EUnitType.Currency),
-                Business.VirtualTableUnits.EUnitComboBoxValueType.Name, 0);
+                Business.VirtualTableUnits.EUnitComboBoxValueType.NameLong, 0);
         }
 
 
@@ -56,7 +55,7 @@ namespace DriveShaft
             get
             {
                 if (_TPVF == null)
-                    _TPVF = new TouchedPanelFunctionality(this, this.panelItems, timerAnim, TouchedPanelFunctionality.AxeMovement.RightToLeft);
+                    _TPVF = new TouchedPanelFunctionality(this, this.panelItems, timerAnim, TouchedPanelFunctionality.AxeMovement.Vertical);
 
                 return _TPVF;
             }
@@ -171,7 +170,7 @@ namespace DriveShaft
             {
                 // Both distance labels get the same short unit name. The property is set-only, so
                 // the labels keep their designer text until the host sets it.
-                this.labelUnitDistanceTotal.Text = Business.VirtualTableUnits.GetSingleUnit(Business.UnitItem.EUnitType.Length, value).NameShort;
+                this.labelUnitDistanceTotal.Text = Business.VirtualTableUnits.GetSingleUnit(Business.UnitItem.EUnitType.Distance, value).NameShort;
                 this.labelUnitDistanceShort.Text = this.labelUnitDistanceTotal.Text;
             }
         }

@@ -11,6 +11,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using AssemblyTools = QuaraTec.Utils;
 
 namespace DriveShaft
 {
@@ -78,8 +79,8 @@ namespace DriveShaft
             Business.TableOperationTypes.LoadOperTypesToComboBox(cbOperationTypes, Business.TableOperationTypes.GetAllOperationTypes(), -1);
             // Load currencies types to combo box
             Business.VirtualTableUnits.LoadUnitsToComboBox(cbCurrencyUnitCost,
-                                                           Business.VirtualTableUnits.GetUnitsByType(Business.UnitItem.EUnitType.MoneyMeasurement),
-                                                           Business.VirtualTableUnits.EUnitComboBoxValueType.Id,
+                                                           Business.VirtualTableUnits.GetUnitsByType(Business.UnitItem.EUnitType.Currency),
+                                                           Business.VirtualTableUnits.EUnitComboBoxValueType.NameShort,
                                                            0);
 
             // Clears the designer's placeholder text; the label stays empty until
@@ -304,7 +305,7 @@ namespace DriveShaft
                 _CarDefaultCurrency = value;
                 // Shows the unit's short name first; the refresh call below then replaces it with
                 // the converted cost followed by that name.
-                labelCostDefaultCurrency.Text = Business.VirtualTableUnits.GetSingleUnit(Business.UnitItem.EUnitType.MoneyMeasurement, _CarDefaultCurrency).NameShort;
+                labelCostDefaultCurrency.Text = Business.VirtualTableUnits.GetSingleUnit(Business.UnitItem.EUnitType.Currency, _CarDefaultCurrency).NameShort;
                 // Refresh cost in default currency
                 cbCurrencyUnitCost_SelectedIndexChanged(cbCurrencyUnitCost, null);
             }
@@ -365,7 +366,7 @@ namespace DriveShaft
             if (this.OperationExchangeRate > 0)
             {
                 // A missing unit yields an empty suffix rather than a name.
-                Business.UnitItem ui = Business.VirtualTableUnits.GetSingleUnit(Business.UnitItem.EUnitType.MoneyMeasurement, _CarDefaultCurrency);
+                Business.UnitItem ui = Business.VirtualTableUnits.GetSingleUnit(Business.UnitItem.EUnitType.Currency, _CarDefaultCurrency);
                 // Example: cost 50.00 and rate 1.25 give 40.00 followed directly by the unit's
                 // short name, with no space, formatted with the cost entry's pattern.
                 labelCostDefaultCurrency.Text = string.Format("{0}{1}",

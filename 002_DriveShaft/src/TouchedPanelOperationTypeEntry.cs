@@ -8,6 +8,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using AssemblyTools = QuaraTec.Utils;
 
 namespace DriveShaft
 {

@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using AssemblyTools = QuaraTec.Utils;
 using CysaRia;
 using QuaraTec;
 
@@ -563,13 +564,13 @@ namespace DriveShaft
         // Events **************************************************************
         private void cbReminderTypes_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The three task-based time types take their interval from the date picker; every
+            // The three date types take their interval from the date picker; every
             // other type takes a number.
             switch (((Business.ReminderTypeItem)cbReminderTypes.SelectedItem).ReminderType)
             {
-                case Business.ReminderTypeItem.EReminderType.AfterTimeTaskSpecial:
-                case Business.ReminderTypeItem.EReminderType.BeforeTimeTaskSpecial:
-                case Business.ReminderTypeItem.EReminderType.AfterTimeTaskGlobal:
+                case Business.ReminderTypeItem.EReminderType.ExactDate:
+                case Business.ReminderTypeItem.EReminderType.RepeatedMonthly:
+                case Business.ReminderTypeItem.EReminderType.RepeatedYearly:
                     ReminderIntervalNumberVisible = false;
                     break;
                 default:
@@ -579,26 +580,26 @@ namespace DriveShaft
             switch (((Business.ReminderTypeItem)cbReminderTypes.SelectedItem).ReminderType)
             {
                 // Types not named in this switch keep whatever label texts were set before.
-                case Business.ReminderTypeItem.EReminderType.DateAlone:
+                case Business.ReminderTypeItem.EReminderType.DaysElapsed:
                     labelIntervalUnits.Text = "days";
                     labelReminderValue.Text = "Reminder starts before (days):";
                     break;
-                case Business.ReminderTypeItem.EReminderType.AfterTimeTaskGlobal:
-                case Business.ReminderTypeItem.EReminderType.AfterTimeTaskSpecial:
-                case Business.ReminderTypeItem.EReminderType.BeforeTimeTaskSpecial:
+                case Business.ReminderTypeItem.EReminderType.RepeatedYearly:
+                case Business.ReminderTypeItem.EReminderType.ExactDate:
+                case Business.ReminderTypeItem.EReminderType.RepeatedMonthly:
                     labelIntervalUnits.Text = "";
                     labelReminderValue.Text = "Reminder starts before (days):";
                     break;
-                case Business.ReminderTypeItem.EReminderType.DistanceAlone:
-                case Business.ReminderTypeItem.EReminderType.DateAndDistance:
-                    // For example, with unit "km" a DistanceAlone reminder shows "km" beside the
+                case Business.ReminderTypeItem.EReminderType.DistanceElapsed:
+                case Business.ReminderTypeItem.EReminderType.ExactDistance:
+                    // For example, with unit "km" a DistanceElapsed reminder shows "km" beside the
                     // interval and "Reminder starts before (km):".
                     labelIntervalUnits.Text = _ReminderDistanceUnit;
                     labelReminderValue.Text = "Reminder starts before (" + _ReminderDistanceUnit + "):";
                     break;
             }
             // The scheduler button is enabled only while the date picker is shown, that is, for
-            // the three task-based time types.
+            // the three date types.
             bAdd2MobileScheduler.Enabled = !ReminderIntervalNumberVisible;
         }
 

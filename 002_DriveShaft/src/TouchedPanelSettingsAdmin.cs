@@ -59,7 +59,7 @@ namespace DriveShaft
 				if (this._TPVF == null)
 					this._TPVF = new TouchedPanelFunctionality(this,
 						this.panelItems, this.timerAnim,
-						TouchedPanelFunctionality.AxeMovement.TouchedPanelMovementAxeVertical);
+						TouchedPanelFunctionality.AxeMovement.Vertical);
         return this._TPVF;
       }
     }
@@ -349,29 +349,29 @@ namespace DriveShaft
             // both interval fields and ReminderValue at their defaults.
             switch (VirtualTableReminderTypes.GetSingleReminderType(objReminder.FKReminderType).ReminderType)
             {
-                case ReminderTypeItem.EReminderType.Distance:
+                case ReminderTypeItem.EReminderType.DistanceElapsed:
                     // Distance reminders get an interval and a value, each a multiple of 10 from
                     // 10 to 350.
-                    objReminder.ReminderIntervalNumber = (double)r.Next(1, 36) * 10;
-                    objReminder.ReminderValue = (double)r.Next(1, 36) * 10;
+                    objReminder.ReminderIntervalNumber = (long)r.Next(1, 36) * 10;
+                    objReminder.ReminderValue = (long)r.Next(1, 36) * 10;
                     break;
-                case ReminderTypeItem.EReminderType.DistanceWithInitialValue:
-                    objReminder.ReminderIntervalNumber = (double)r.Next(1, 36) * 10;
+                case ReminderTypeItem.EReminderType.ExactDistance:
+                    objReminder.ReminderIntervalNumber = (long)r.Next(1, 36) * 10;
                     // Here the value is a multiple of 500 from 500 to 2500, while the interval
                     // stays 10 to 350.
-                    objReminder.ReminderValue = (double)r.Next(1, 6) * 500;
+                    objReminder.ReminderValue = (long)r.Next(1, 6) * 500;
                     break;
-                case ReminderTypeItem.EReminderType.Time:
-                case ReminderTypeItem.EReminderType.TimeModulo:
-                case ReminderTypeItem.EReminderType.TimeUrgent:
+                case ReminderTypeItem.EReminderType.ExactDate:
+                case ReminderTypeItem.EReminderType.RepeatedMonthly:
+                case ReminderTypeItem.EReminderType.RepeatedYearly:
                     // All time-based kinds share one branch that sets a date interval instead of a
                     // numeric one.
                     objReminder.ReminderIntervalDate = new DateTime(2000 + r.Next(0, 10), 1 + r.Next(0, 11), 1 + r.Next(0, 25));
-                    objReminder.ReminderValue = (double)r.Next(1, 36) * 10;
+                    objReminder.ReminderValue = (long)r.Next(1, 36) * 10;
                     break;
-                case ReminderTypeItem.EReminderType.Workdays:
-                    objReminder.ReminderIntervalNumber = (double)r.Next(1, 36) * 10;
-                    objReminder.ReminderValue = (double)r.Next(1, 6) * 500;
+                case ReminderTypeItem.EReminderType.DaysElapsed:
+                    objReminder.ReminderIntervalNumber = (long)r.Next(1, 36) * 10;
+                    objReminder.ReminderValue = (long)r.Next(1, 6) * 500;
                     break;
             }
 
