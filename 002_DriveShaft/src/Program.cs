@@ -17,7 +17,9 @@ namespace DriveShaft
     {
       try     
       {
-        Application.Run(new FormMain());
+        FormMain formMain = new FormMain();
+        // The constructor closes the form when there is no database or no car: then just end.
+        if (!formMain.IsDisposed) Application.Run(formMain);
       }
       catch(Exception e)
       {

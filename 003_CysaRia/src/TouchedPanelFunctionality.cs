@@ -44,6 +44,9 @@ namespace CysaRia
         {
             _TP = tp;
             _PanelItems = panelItems;
+            // The items keep their full height when the host is made smaller, so that the part
+            // below the host's bottom edge can be scrolled into view.
+            _PanelItems.Anchor &= ~AnchorStyles.Bottom;
             _AxeMove = axeMove;
             _Timer = timer;
             // The timer stays off until a scroll method or a drag needs it, and its Tick is hooked
