@@ -230,6 +230,7 @@ namespace DriveShaft.Tests
             AddFuel(car, new DateTime(2023, 11, 1), 40, 500, 10000);
             AddFuel(car, new DateTime(2024, 2, 1), 35, 500, 10500);
             AddFuel(car, new DateTime(2024, 5, 1), 30, 500, 11000);
+            File.Delete(Tools.ApplicationPath + ErrorLog.FileName);
             using (FormFuel form = new FormFuel())
             {
                 form.Show();
@@ -293,6 +294,282 @@ namespace DriveShaft.Tests
                 Assert.False(TableReminders.GetAllRemindersByCar(car).Single(r => r.FKOperationType == 2).Active);
                 Assert.Equal(new long[] { 1 }, due.Select(n => n.NotificationItem.FKOperationType));
             }
+        }
+    
+        static string Rows(long car)
+        {
+            return string.Join("|", TableFuel.GetAllFuelByCar(car).OrderBy(f => f.Date).Select(f => string.Join(";", f.Date, f.DateOrder, f.Amount, f.FuelUnitCost, f.DistanceShort, f.DistanceTotal, f.Note, f.FKCurrency, f.ExchangeRate, f.FKUnitCapacity)))
+                + "#" + string.Join("|", TableOperations.GetAllOperationsByCar(car).OrderBy(o => o.Date).Select(o => string.Join(";", o.Date, o.DateOrder, o.FKOperationType, o.DistanceTotal, o.Cost, o.FKCurrency, o.ExchangeRate, o.Notes)))
+                + "#" + string.Join("|", TableReminders.GetAllRemindersByCar(car).OrderBy(r => r.FKOperationType).Select(r => string.Join(";", r.FKOperationType, r.FKReminderType, r.ReminderIntervalNumber, r.ReminderIntervalDate, r.ReminderValue, r.Active, r.Notes)));
+        }
+
+        [Fact]
+        public void ExportImport_WritesTheDefaultCarsRowsAndReadsThemBack()
+        {
+            TestDb.Fresh();
+            long car = TestDb.AddCar("Astra");
+            TableFuel.InsertFuel(new FuelItem { FKCar = car, Date = new DateTime(2024, 1, 10), Amount = 40.5, FuelUnitCost = 1.25, DistanceShort = 500.5, DistanceTotal = 10500, Note = "two" + Environment.NewLine + "lines, with a comma", FKCurrency = 2, ExchangeRate = 4.5, FKUnitCapacity = 1 });
+            TableFuel.InsertFuel(new FuelItem { FKCar = car, Date = new DateTime(2024, 1, 10), Amount = 30, DistanceTotal = 10700, FKCurrency = 0, FKUnitCapacity = 0 });
+            TableOperations.InsertOperation(new OperationItem { FKCar = car, Date = new DateTime(2024, 2, 1), FKOperationType = 3, DistanceTotal = 10600, Cost = 199.99, FKCurrency = 1, ExchangeRate = 1.5, Notes = "filters" });
+            TableReminders.InsertReminder(new ReminderItem { FKCar = car, FKOperationType = 2, FKReminderType = (long)ReminderTypeItem.EReminderType.RepeatedYearly, ReminderIntervalDate = new DateTime(2025, 3, 31), ReminderValue = 14, Notes = "tax" });
+            TableReminders.InsertReminder(new ReminderItem { FKCar = car, FKOperationType = 4, FKReminderType = (long)ReminderTypeItem.EReminderType.DistanceElapsed, ReminderIntervalNumber = 15000, ReminderValue = 500, Active = false });
+            string before = Rows(car);
+            CarItem carItem = TableCars.GetSingleCar(car);
+            TouchedPanelExportImport panel = new TouchedPanelExportImport();
+
+            Assert.Equal(2, Ui.Call(panel, "ExportFuelData", carItem, "fuelExport.csv"));
+            Assert.Equal(1, Ui.Call(panel, "ExportOperationsData", carItem, "operExport.csv"));
+            Assert.Equal(2, Ui.Call(panel, "ExportRemindersData", carItem, "remExport.csv"));
+            foreach (string kind in new[] { "fuel", "oper", "rem" })
+                File.Copy(Tools.ApplicationPath + kind + "Export.csv", Tools.ApplicationPath + kind + "Import.csv", true);
+            TableFuel.DeleteFuelByCar(car);
+            TableOperations.DeleteOperationsByCar(car);
+            TableReminders.DeleteRemindersByCar(car);
+
+            Assert.Equal(2, Ui.Call(panel, "ImportFuelData", carItem, "fuelImport.csv"));
+            Assert.Equal(1, Ui.Call(panel, "ImportOperationsData", carItem, "operImport.csv"));
+            Assert.Equal(2, Ui.Call(panel, "ImportRemindersData", carItem, "remImport.csv"));
+            Assert.Equal(before, Rows(car));
+        }
+
+        [Fact]
+        public void Import_RefusesABadFileAndLeavesTheRows()
+        {
+            TestDb.Fresh();
+            long car = TestDb.AddCar("Astra");
+            AddFuel(car, new DateTime(2024, 1, 10), 40, 500, 10500);
+            File.WriteAllText(Tools.ApplicationPath + "fuelImport.csv", "2024-02-01,11000,500,4x0,Litre,1.5,1,Dollar,note\n2024-02-02,11500,500,40,Litre,1.5,1\n");
+            File.Delete(Tools.ApplicationPath + ErrorLog.FileName);
+            object result = null;
+            List<string> shown = Ui.Answer(DialogResult.OK, () => result = Ui.Call(new TouchedPanelExportImport(), "ImportFuelData", TableCars.GetSingleCar(car), "fuelImport.csv"));
+            Assert.Equal(-1, result);
+            Assert.Contains("error.log", shown.Single());
+            string log = File.ReadAllText(Tools.ApplicationPath + ErrorLog.FileName);
+            Assert.Contains("record 0, field 3 - incorrect amount value", log);
+            Assert.Contains("record 1, field 7 - incorrect fields number", log);
+            Assert.Equal(10500, TableFuel.GetAllFuelByCar(car).Single().DistanceTotal);
+        }
+
+        [Fact]
+        public void Admin_GeneratesRowsForTheDefaultCarAndCleansTables()
+        {
+            TestDb.Fresh();
+            TestDb.AddCar("Other");
+            long car = TestDb.AddCar("Astra");
+            TouchedPanelSettingsAdmin panel = new TouchedPanelSettingsAdmin();
+            panel.FuelRecordsCount = 3;
+            panel.OperationsRecordsCount = 4;
+            panel.RemindersRecordsCount = 5;
+            List<string> shown = Ui.Answer(DialogResult.OK, () =>
+            {
+                Ui.Call(panel, "bGenerateFuelRecords_Click", null, EventArgs.Empty);
+                Ui.Call(panel, "bGenerateOperationsRecords_Click", null, EventArgs.Empty);
+                Ui.Call(panel, "bGenerateRemindersRecords_Click", null, EventArgs.Empty);
+                Ui.Call(panel, "bDiscrepanciesCheck_Click", null, EventArgs.Empty);
+                Ui.Call(panel, "bCleanOperationsTable_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal(3, TableFuel.GetAllFuelByCar(car).Count);
+            Assert.Equal(5, TableReminders.GetAllRemindersByCar(car).Count);
+            Assert.Empty(TableOperations.GetAllOperations());
+            Assert.Equal(5, shown.Count);
+            Assert.Contains("3 records added - total 3", shown[0]);
+            Assert.Contains("4 records added - total 4", shown[1]);
+            Assert.Contains("No discrepancies", shown[3]);
+        }
+
+        [Fact]
+        public void ReminderToScheduler_StoresTheAppointmentOnce()
+        {
+            TestDb.Fresh();
+            long car = TestDb.AddCar("Astra");
+            ReminderItem reminder = new ReminderItem { FKCar = car, FKOperationType = 2, FKReminderType = (long)ReminderTypeItem.EReminderType.ExactDate, ReminderIntervalDate = new DateTime(2027, 3, 1), ReminderValue = 10, Notes = "pay" };
+            reminder.PKReminder = TableReminders.InsertReminder(reminder);
+            List<string> shown;
+            using (FormReminderEntry form = new FormReminderEntry(FormReminderEntry.EMode.Edit, reminder))
+            {
+                form.Show();
+                shown = Ui.Answer(DialogResult.OK, () =>
+                {
+                    Ui.Call(form, "tpReminder_Add2MobileScheduler");
+                    Ui.Call(form, "tpReminder_Add2MobileScheduler");
+                });
+            }
+            Assert.Contains("has been added", shown[0]);
+            Assert.Contains("already", shown[1]);
+            Microsoft.WindowsMobile.PocketOutlook.Appointment stored = new Microsoft.WindowsMobile.PocketOutlook.OutlookSession().Appointments.Items.Single();
+            Assert.Equal("TAX - pay", stored.Subject);
+            Assert.Equal(new DateTime(2027, 3, 1, 9, 0, 0), stored.Start);
+            Assert.Equal(60, stored.ReminderMinutesBeforeStart);
+        }
+
+        [Fact]
+        public void OperationTypes_RenamedFromTheEntryAndTheListReloads()
+        {
+            TestDb.Fresh();
+            long car = TestDb.AddCar("Astra");
+            TableOperations.InsertOperation(new OperationItem { FKCar = car, Date = DateTime.Today, FKOperationType = 9, FKCurrency = 0 });
+            using (FormOperationEntry form = new FormOperationEntry(FormOperationEntry.EMode.New, new OperationItem { FKCar = car, FKOperationType = 9 }))
+            {
+                form.Show();
+                TouchedPanelOperationEntry panel = (TouchedPanelOperationEntry)Ui.Field(form, "tpOperation");
+                Ui.WhenOpen<FormOperationTypeEntry>(dialog =>
+                {
+                    ((TouchedPanelOperationTypeEntry)Ui.Field(dialog, "tpOperationType")).OperationTypeName = "Tyres";
+                    Ui.Call(dialog, "bSave_Click", null, EventArgs.Empty);
+                }, () => Ui.Call(panel, "bOperTypeEdit_Click", null, EventArgs.Empty));
+                Assert.Equal("Tyres", TableOperationTypes.GetSingleOperationType(9).Name);
+                Assert.Contains("Tyres", Ui.Find<ComboBox>(form, "cbOperationTypes").Items.Cast<object>().Select(i => i.ToString()));
+                Assert.Equal(9, panel.OperationType);
+            }
+
+            OperationTypeItem added = new OperationTypeItem();
+            using (FormOperationTypeEntry dialog = new FormOperationTypeEntry(FormOperationTypeEntry.EMode.New, added))
+            {
+                dialog.Show();
+                ((TouchedPanelOperationTypeEntry)Ui.Field(dialog, "tpOperationType")).OperationTypeName = "Wipers";
+                Ui.Call(dialog, "bSave_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal("Wipers", TableOperationTypes.GetSingleOperationType(added.PKOperationType).Name);
+            foreach (long type in new[] { 9, added.PKOperationType })
+                using (FormOperationTypeEntry dialog = new FormOperationTypeEntry(FormOperationTypeEntry.EMode.Edit, TableOperationTypes.GetSingleOperationType(type)))
+                {
+                    dialog.Show();
+                    Ui.Answer(DialogResult.OK, () => Ui.Call(dialog, "bDelete_Click", null, EventArgs.Empty));
+                }
+            Assert.NotNull(TableOperationTypes.GetSingleOperationType(9));
+            Assert.Null(TableOperationTypes.GetSingleOperationType(added.PKOperationType));
+        }
+
+        [Fact]
+        public void Settings_StoreConfirmationAndDateFormatThatTheListsUse()
+        {
+            TestDb.Fresh();
+            long car = TestDb.AddCar("Astra");
+            AddFuel(car, new DateTime(2024, 1, 9), 40, 500, 10500);
+            using (FormSettings form = new FormSettings())
+            {
+                form.Show();
+                TouchedPanelSettings panel = Ui.Find<TouchedPanelSettings>(form, "tpSettings");
+                CheckImage confirm = (CheckImage)Ui.Field(panel, "bConfirmDeletion");
+                confirm.Checked = false;
+                Ui.Call(panel, "bConfirmDeletion_Click", confirm, EventArgs.Empty);
+                Ui.Call(panel, "bDateFormatOrder_Click", Ui.Field(panel, "bDateFormatOrder2"), EventArgs.Empty);
+                Ui.Call(panel, "bDateFormatDelim_Click", Ui.Field(panel, "bDateFormatDelim2"), EventArgs.Empty);
+            }
+            Assert.False(TableSettings.GetSettingsSet1().ConfirmDeletion);
+            Assert.Equal("dd.MM.yyyy", TableSettings.GetSettingsSet1().DateFormat);
+            using (FormFuel form = new FormFuel())
+            {
+                form.Show();
+                FuelItemCollection fuel = Items<FuelItemCollection>(form, "tcvFuel");
+                FuelItemGUI row = (FuelItemGUI)fuel.CreateControl();
+                fuel.SetupControl(row, 0);
+                Assert.Equal("09.01.2024", row.Date);
+                fuel.DeleteMode = true;
+                Ui.Call(form, "tcvFuel_ItemClicked", null, null, new Control { Name = "pbButton" }, 0);
+            }
+            Assert.Empty(TableFuel.GetAllFuelByCar(car));
+        }
+
+        [Fact]
+        public void About_OpensFromTheLogoWithNameAndVersion()
+        {
+            TestDb.Fresh();
+            TestDb.AddCar("Astra");
+            string shown = null;
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Ui.Settle();
+                Ui.WhenOpen<FormAbout>(about =>
+                {
+                    shown = string.Join(" ", about.Controls.Cast<Control>().Select(c => c.Text));
+                    about.Close();
+                }, () => Ui.Call(form, "pLogo_Click", null, EventArgs.Empty));
+            }
+            Assert.Contains("DriveShaft", shown);
+            Assert.Contains(typeof(FormMain).Assembly.GetName().Version.ToString(), shown);
+        }
+
+        [Fact]
+        public void NumberAndDateEntry_StoreWhatIsTypedOrScrolled()
+        {
+            NumberEntryH number = new NumberEntryH();
+            number.DigitsIntegerNumber = 6;
+            number.DigitsDecimalNumber = 1;
+            number.ValueMax = 999999;
+            number.Value = 12;
+            Ui.WhenOpen<FormNumberEntry>(keypad =>
+            {
+                foreach (string key in new[] { "bKeyD4", "bKeyD0", "bKeyDecSep", "bKeyD5" })
+                    Ui.Call(keypad, "bKey_Click", Ui.Field(keypad, key), EventArgs.Empty);
+                Ui.Call(keypad, "bAccept_Click", null, EventArgs.Empty);
+            }, () => Ui.Call(number, "timerClick_Tick", null, EventArgs.Empty));
+            Assert.Equal(40.5, number.Value);
+
+            DateScroller date = new DateScroller();
+            date.Value = new DateTime(2024, 2, 29);
+            date.IncrementDays();
+            Assert.Equal(new DateTime(2024, 3, 1), date.Value);
+            date.DecrementDays();
+            date.DecrementDays();
+            Assert.Equal(new DateTime(2024, 2, 28), date.Value);
+        }
+
+        [Fact]
+        public void NotesClipboard_MovesTextBetweenTheEntryPanels()
+        {
+            TouchedPanelCarEntry car = new TouchedPanelCarEntry();
+            TouchedPanelFuelEntry fuel = new TouchedPanelFuelEntry();
+            TextBox carNotes = (TextBox)Ui.Field(car, "tbNotes");
+            TextBox fuelNotes = (TextBox)Ui.Field(fuel, "tbNotes");
+            carNotes.Text = "oil 5W30 changed";
+            carNotes.Select(4, 5);
+            OpenedOn(Ui.Field(car, "contextMenuCopyPaste"), carNotes);
+            Ui.Call(car, "menuItemCut_Click", null, EventArgs.Empty);
+            Assert.Equal("oil changed", carNotes.Text);
+            Assert.Equal("5W30 ", QuaraTec.Utils._Clipboard);
+
+            fuelNotes.Text = "use ";
+            fuelNotes.Select(4, 0);
+            OpenedOn(Ui.Field(fuel, "contextMenuCopyPaste"), fuelNotes);
+            Ui.Call(fuel, "menuItemPaste_Click", null, EventArgs.Empty);
+            Assert.Equal("use 5W30 ", fuelNotes.Text);
+        }
+
+        // The context menu as the notes box opens it: its SourceControl is that box.
+        static void OpenedOn(object menu, Control source)
+        {
+            typeof(ContextMenu).GetFields(System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Single(f => f.FieldType == typeof(Control)).SetValue(menu, source);
+        }
+
+        [Fact]
+        public void DatabaseUpgrade_AddsCarDistanceFromTheRecords()
+        {
+            TestDb.Fresh();
+            using (System.Data.SQLite.SQLiteCommand command = DBCommon.Command())
+            {
+                command.CommandText = "ALTER TABLE Cars DROP COLUMN DistanceTotal";
+                DBCommon.ExecuteNonQuery(command);
+                command.CommandText = "INSERT INTO Cars (Name, RegistrationNumber, FKUnitDistance, FKUnitCapacity, FKUnitCurrency, FKUnitConsumption) VALUES (@Name, @Reg, 0, 0, 0, 0)";
+                command.Parameters.Add(DBCommon.Parameter("@Name", System.Data.DbType.String, "Name", "Old"));
+                command.Parameters.Add(DBCommon.Parameter("@Reg", System.Data.DbType.String, "RegistrationNumber", "R"));
+                DBCommon.ExecuteNonQuery(command);
+            }
+            SettingsItem settings = TableSettings.GetSettings();
+            settings.DBVersion = "1.0";
+            TableSettings.UpdateSettings(settings);
+            AddFuel(1, new DateTime(2020, 5, 1), 40, 500, 76543);
+            TableOperations.InsertOperation(new OperationItem { FKCar = 1, Date = new DateTime(2020, 4, 1), FKOperationType = 1, DistanceTotal = 70000, FKCurrency = 0 });
+
+            bool ready = false;
+            List<string> asked = Ui.Answer(DialogResult.Yes, () => ready = DBSetup.Initialize(Tools.ApplicationPath));
+            Assert.True(ready);
+            Assert.Contains("database definition will be updated", asked.Single());
+            Assert.Equal("1.1", TableSettings.GetSettings().DBVersion);
+            TableCars.DeleteCar(-1);
+            Assert.Equal(76543, TableCars.GetSingleCar(1).DistanceTotal);
         }
     }
 }
