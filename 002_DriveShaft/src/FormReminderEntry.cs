@@ -99,11 +99,11 @@ namespace DriveShaft
 
 			tpReminder.ReminderOperationType = _ReminderItem.FKOperationType;
 
-			tpReminder.ReminderType = _ReminderItem.FKReminderType;
-
 			// Looks up the car by FKCar, so a new entry shows the distance unit of the default car
 			// set above.
 			tpReminder.ReminderDistanceUnit = VirtualTableUnits.GetSingleUnit(UnitItem.EUnitType.Distance, TableCars.GetSingleCar(_ReminderItem.FKCar).FKUnitDistance).NameShort;
+
+			tpReminder.ReminderType = _ReminderItem.FKReminderType;
 
 			tpReminder.ReminderActive = _ReminderItem.Active;
 
