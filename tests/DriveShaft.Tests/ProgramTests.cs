@@ -239,7 +239,8 @@ namespace DriveShaft.Tests
                     chartForm.Show();
                     Control panel = Ui.Find<Control>(chartForm, "tpFuelChart");
                     Chart chart = (Chart)Ui.Call(chartForm, "CreateChart");
-                    Assert.Equal(new Size(182 > panel.Width ? 182 : panel.Width, panel.Height), new Size(chart.Width, chart.Height));
+                    // 183 days are fewer than the panel's pixels, so the dates are stretched over it
+                    Assert.Equal(new Size(panel.Width, panel.Height), new Size(chart.Width, chart.Height));
                     Assert.Equal(1000, chart.MaxY);
                     // the second refuel, 92 days after the first, at 7.0 l/100km
                     int x = (int)Math.Round(92.0 * (chart.Width - 1) / chart.MaxX);

@@ -16,6 +16,7 @@ namespace QuaraTec
         private Bitmap _Image;
         private Graphics _Graphics;
         private Font _Font = new Font("Tahoma", 7, FontStyle.Regular);
+        private bool _Rotated;
 
         public int Width { get; private set; }
         public int Height { get; private set; }
@@ -23,7 +24,6 @@ namespace QuaraTec
         public int MaxX { get; private set; }
         public int MinY { get; private set; }
         public int MaxY { get; private set; }
-        public bool Rotated { get; private set; }
 
         public Chart(int width, int height, int minX, int maxX, int minY, int maxY, Color backColor, bool rotated)
         {
@@ -33,7 +33,7 @@ namespace QuaraTec
             MaxX = maxX;
             MinY = minY;
             MaxY = maxY;
-            Rotated = rotated;
+            _Rotated = rotated;
             _Image = rotated ? new Bitmap(height, width) : new Bitmap(width, height);
             _Graphics = Graphics.FromImage(_Image);
             _Graphics.Clear(backColor);
@@ -66,7 +66,7 @@ namespace QuaraTec
         /// <summary>A chart pixel (from the bottom-left corner, Y up) as a point of the image.</summary>
         private PointF ToImage(double x, double y)
         {
-            if (!Rotated) return new PointF((float)x, (float)(Height - 1 - y));
+            if (!_Rotated) return new PointF((float)x, (float)(Height - 1 - y));
             Vector turned = MathOperations.RotateVector(new Vector(x, y), -90);
             return new PointF((float)Math.Round(turned.X, 3), (float)Math.Round(-turned.Y, 3));
         }
@@ -100,8 +100,8 @@ namespace QuaraTec
             MathTools.Rectangle corners = new MathTools.Rectangle(
                 rectangle.X, rectangle.Y, rectangle.Width, rectangle.Y,
                 rectangle.Width, rectangle.Y - rectangle.Height + 1, rectangle.X, rectangle.Y - rectangle.Height + 1);
-            if (Rotated) corners = MathOperations.RotateRectangle(corners, -90);
-            PointF topLeft = Rotated ? new PointF((float)Math.Round(corners.MinX), (float)Math.Round(-corners.MaxY))
+            if (_Rotated) corners = MathOperations.RotateRectangle(corners, -90);
+            PointF topLeft = _Rotated ? new PointF((float)Math.Round(corners.MinX), (float)Math.Round(-corners.MaxY))
                                      : ToImage(corners.MinX, corners.MaxY);
             using (Brush brush = new SolidBrush(color))
                 _Graphics.FillRectangle(brush, topLeft.X, topLeft.Y, (float)Math.Round(corners.Width) + 1, (float)Math.Round(corners.Height) + 1);
