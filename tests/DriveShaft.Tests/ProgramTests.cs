@@ -257,6 +257,8 @@ namespace DriveShaft.Tests
                     {
                         Assert.Equal(new Size(chart.Height, chart.Width), image.Size);
                         Assert.Equal(panel.Width, image.Width);
+                        // the value axis runs across the top, the dates down
+                        Assert.Equal(Color.Yellow.ToArgb(), image.GetPixel(image.Width / 2, 0).ToArgb());
                         y = (int)Math.Round(700.0 * (chart.Height - 1) / chart.MaxY);
                         x = (int)Math.Round(92.0 * (chart.Width - 1) / chart.MaxX);
                         Assert.Equal(Color.White.ToArgb(), image.GetPixel(y, x).ToArgb());
@@ -571,6 +573,22 @@ namespace DriveShaft.Tests
             Assert.Equal("1.1", TableSettings.GetSettings().DBVersion);
             TableCars.DeleteCar(-1);
             Assert.Equal(76543, TableCars.GetSingleCar(1).DistanceTotal);
+        }
+    
+        [Fact]
+        public void EntryPanel_KeepsItsLowerPartToScrollTo()
+        {
+            TestDb.Fresh();
+            using (FormCarEntry form = new FormCarEntry(FormCarEntry.EMode.New, new CarItem()))
+            {
+                form.Show();
+                TouchedPanelCarEntry panel = Ui.Find<TouchedPanelCarEntry>(form, "tpCar");
+                Control items = Ui.Find<Control>(panel, "panelItems");
+                Control notes = Ui.Find<Control>(panel, "tbNotes");
+                Assert.True(notes.Bottom > panel.Height);
+                // the items keep their full height, which is what the panel scrolls over
+                Assert.True(items.Height >= notes.Bottom);
+            }
         }
     }
 }
