@@ -103,7 +103,7 @@ namespace Business
 		{
 			SQLiteCommand cmd = DBCommon.Command();
 
-			cmd.CommandText = "INSERT INTO [" + TableName + "] VALUES (NULL, " + DBCommon.GetFieldsString(_Fields, DBCommon.EFieldsStringType.ForInsert) + ")";
+			cmd.CommandText = "INSERT INTO [" + TableName + "] (" + DBCommon.GetFieldsString(_Fields, DBCommon.EFieldsStringType.ForSelect) + ") VALUES (NULL, " + DBCommon.GetFieldsString(_Fields, DBCommon.EFieldsStringType.ForInsert) + ")";
 			cmd.Parameters.Add(DBCommon.Parameter("@Name", System.Data.DbType.String, "Name", carItem.Name));
 			cmd.Parameters.Add(DBCommon.Parameter("@RegistrationNumber", System.Data.DbType.String, "RegistrationNumber", carItem.RegNumber));
 			cmd.Parameters.Add(DBCommon.Parameter("@DistanceTotal", System.Data.DbType.Int64, "DistanceTotal", carItem.DistanceTotal));

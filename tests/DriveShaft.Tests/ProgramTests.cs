@@ -573,6 +573,12 @@ namespace DriveShaft.Tests
             Assert.Equal("1.1", TableSettings.GetSettings().DBVersion);
             TableCars.DeleteCar(-1);
             Assert.Equal(76543, TableCars.GetSingleCar(1).DistanceTotal);
+
+            // the upgrade put DistanceTotal last; a car added afterwards still lands in its own columns
+            long added = TableCars.InsertCar(new CarItem { Name = "Mazda", RegNumber = "NEW-9", DistanceTotal = 777, FKUnitDistance = 1, FKUnitCapacity = 2, FKUnitCurrency = 3, FKUnitConsumption = 4, Notes = "n" });
+            CarItem read = TableCars.GetSingleCar(added);
+            Assert.Equal(new object[] { "Mazda", "NEW-9", 777L, 1L, 2L, 3L, 4L, "n" },
+                new object[] { read.Name, read.RegNumber, read.DistanceTotal, read.FKUnitDistance, read.FKUnitCapacity, read.FKUnitCurrency, read.FKUnitConsumption, read.Notes });
         }
     
         [Fact]
