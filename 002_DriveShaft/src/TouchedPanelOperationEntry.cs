@@ -270,9 +270,8 @@ namespace DriveShaft
             }
             else
             {
-                // Uses the combo box item itself, so the handler edits the same object the list
-                // shows.
-                Oti = cbOperationTypes.SelectedItem as Business.OperationTypeItem;
+                // A copy read from storage, so the editor's New leaves the combo box item as it is.
+                Oti = Business.TableOperationTypes.GetSingleOperationType(SelectedOperTypeId);
                 nMode = FormOperationTypeEntry.EMode.Edit;
             }
 

@@ -665,9 +665,9 @@ namespace DriveShaft
                 item = new Business.OperationTypeItem();
                 mode = FormOperationTypeEntry.EMode.New;
             }
-            else // edit
+            else // edit a copy read from storage, so the editor's New leaves the combo box item as it is
             {
-                item = cbOperationTypes.SelectedItem as Business.OperationTypeItem;
+                item = Business.TableOperationTypes.GetSingleOperationType(_pk);
                 mode = FormOperationTypeEntry.EMode.Edit;
             }
             // With no subscriber the button does nothing.

@@ -423,6 +423,15 @@ namespace DriveShaft.Tests
                 Assert.Equal("Tyres", TableOperationTypes.GetSingleOperationType(9).Name);
                 Assert.Contains("Tyres", Ui.Find<ComboBox>(form, "cbOperationTypes").Items.Cast<object>().Select(i => i.ToString()));
                 Assert.Equal(9, panel.OperationType);
+                NewTypeThenClose(panel);
+                Assert.Equal(9, panel.OperationType);
+            }
+            using (FormReminderEntry form = new FormReminderEntry(FormReminderEntry.EMode.New, new ReminderItem { FKCar = car, FKOperationType = 9 }))
+            {
+                form.Show();
+                TouchedPanelReminderEntry panel = (TouchedPanelReminderEntry)Ui.Field(form, "tpReminder");
+                NewTypeThenClose(panel);
+                Assert.Equal(9, panel.ReminderOperationType);
             }
 
             OperationTypeItem added = new OperationTypeItem();
@@ -441,6 +450,16 @@ namespace DriveShaft.Tests
                 }
             Assert.NotNull(TableOperationTypes.GetSingleOperationType(9));
             Assert.Null(TableOperationTypes.GetSingleOperationType(added.PKOperationType));
+        }
+
+        // The type editor opened from an entry panel, switched to New and closed without saving.
+        static void NewTypeThenClose(Control panel)
+        {
+            Ui.WhenOpen<FormOperationTypeEntry>(dialog =>
+            {
+                Ui.Call(dialog, "bNew_Click", null, EventArgs.Empty);
+                Ui.Call(dialog, "bClose_Click", null, EventArgs.Empty);
+            }, () => Ui.Call(panel, "bOperTypeEdit_Click", null, EventArgs.Empty));
         }
 
         [Fact]
