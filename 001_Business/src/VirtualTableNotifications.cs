@@ -58,7 +58,7 @@ namespace Business
 						if (lastOperations.Count > 0)
 						{
 							DateTime maxDate = TableOperations.GetMaxDate(lastOperations);
-							while (maxDate >= repeatedMonthly) repeatedMonthly = repeatedMonthly.AddMonths(1);
+							while (maxDate >= repeatedMonthly.Date) repeatedMonthly = repeatedMonthly.AddMonths(1);
 						}
 						operationValue = repeatedMonthly.Subtract(dtCurr).Days;
 						break;
@@ -69,7 +69,7 @@ namespace Business
 						if (lastOperations.Count > 0)
 						{
 							DateTime maxDate = TableOperations.GetMaxDate(lastOperations);
-							while (maxDate >= repeatedYearly) repeatedYearly = repeatedYearly.AddYears(1);
+							while (maxDate >= repeatedYearly.Date) repeatedYearly = repeatedYearly.AddYears(1);
 						}
 						operationValue = repeatedYearly.Subtract(dtCurr).Days;
 						break;

@@ -132,6 +132,11 @@ namespace DriveShaft.Tests
             Reminder(car, 6, ReminderTypeItem.EReminderType.RepeatedYearly, 0, inThreeDays.AddYears(-1), 7);
             Reminder(car, 7, ReminderTypeItem.EReminderType.ExactDistance, 20000, today, 0);
             Reminder(car, 8, ReminderTypeItem.EReminderType.ExactDate, 0, today.AddDays(30), 7);
+            // due today at the time they were made, and done today: they move on to next month or year
+            Reminder(car, 9, ReminderTypeItem.EReminderType.RepeatedMonthly, 0, today.AddHours(12), 7);
+            Reminder(car, 10, ReminderTypeItem.EReminderType.RepeatedYearly, 0, today.AddHours(12), 7);
+            TableOperations.InsertOperation(Operation(car, today, 9, 10000));
+            TableOperations.InsertOperation(Operation(car, today, 10, 10000));
 
             Dictionary<long, string> info = VirtualTableNotifications.GetAllNotifications().ToDictionary(n => n.FKOperationType, n => n.ElapsedInfo);
             Assert.Equal(new long[] { 1, 2, 3, 4, 5, 6 }, info.Keys.OrderBy(k => k));
