@@ -57,7 +57,7 @@ namespace DriveShaft
     #region Read-only Properties
 
     /// <summary>
-    /// Lazily builds the TouchedPanelFunctionality that moves panelItems horizontally, driven by
+    /// Lazily builds the TouchedPanelFunctionality that moves panelItems vertically, driven by
     /// timerAnim; every later access returns the same instance.
     /// </summary>
     public TouchedPanelFunctionality TPVF
@@ -65,7 +65,7 @@ namespace DriveShaft
       get
       {
         if (_TPVF == null)
-          _TPVF = new TouchedPanelFunctionality(this, this.panelItems, this.timerAnim, TouchedPanelFunctionality.AxeMovement.Horizontal);
+          _TPVF = new TouchedPanelFunctionality(this, this.panelItems, this.timerAnim, TouchedPanelFunctionality.AxeMovement.Vertical);
         return _TPVF;
       }
     }

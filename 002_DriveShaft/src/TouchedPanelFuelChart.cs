@@ -1,7 +1,7 @@
 /*
- * Shows a chart image inside an inner panel that a TouchedPanelFunctionality helper scrolls
- * vertically, driven by the 50 ms timerAnim. The helper is created on first use of TPVF, which the
- * constructor triggers so the scroll position is reset before the control is shown. Resizing is
+ * Shows a chart image inside an inner panel that a TouchedPanelFunctionality helper scrolls in
+ * both directions, driven by the 50 ms timerAnim. The helper is created on first use of TPVF, which
+ * the constructor triggers so the scroll position is reset before the control is shown. Resizing is
  * forwarded to the helper, and ApplyImage swaps the picture and resizes the inner panel to the
  * image so the helper has the full image extent to scroll over.
  */
@@ -37,7 +37,7 @@ namespace DriveShaft
         {
             get
             {
-                if (_TPVF == null) _TPVF = new TouchedPanelFunctionality(this, panelItems, timerAnim, TouchedPanelFunctionality.AxeMovement.Vertical);
+                if (_TPVF == null) _TPVF = new TouchedPanelFunctionality(this, panelItems, timerAnim, TouchedPanelFunctionality.AxeMovement.Both);
                 return _TPVF;
             }
         }
@@ -55,7 +55,7 @@ namespace DriveShaft
                 GC.Collect();
             }
             // The inner panel takes the exact image size, e.g. an 800x600 image inside the 400x250
-            // control leaves 350 pixels of vertical travel for scrolling.
+            // control leaves 400 pixels of horizontal and 350 of vertical travel for scrolling.
             panelItems.Height = img.Height;
             panelItems.Width = img.Width;
             pbImage.Image = img;

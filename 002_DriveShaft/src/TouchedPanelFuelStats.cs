@@ -1,6 +1,6 @@
 /*
  * Wraps a black panel of label pairs in a touch-scroll helper, so the statistics can be dragged
- * horizontally, and exposes each value label as a string property for a caller to fill. The helper
+ * vertically, and exposes each value label as a string property for a caller to fill. The helper
  * is built lazily from the panel and the animation timer. It is positioned after construction and
  * re-laid out on every resize.
  */
@@ -16,7 +16,7 @@ namespace DriveShaft
         /// Built on first access from panelItems and timerAnim, so nothing may touch it before
         /// InitializeComponent has created those controls.
         /// </summary>
-        public CysaRia.TouchedPanelFunctionality TPVF { get { if (_TPVF == null) _TPVF = new CysaRia.TouchedPanelFunctionality(this, this.panelItems, this.timerAnim, CysaRia.TouchedPanelFunctionality.AxeMovement.Horizontal); return _TPVF; } }
+        public CysaRia.TouchedPanelFunctionality TPVF { get { if (_TPVF == null) _TPVF = new CysaRia.TouchedPanelFunctionality(this, this.panelItems, this.timerAnim, CysaRia.TouchedPanelFunctionality.AxeMovement.Vertical); return _TPVF; } }
         public TouchedPanelFuelStats()
         {
             InitializeComponent();

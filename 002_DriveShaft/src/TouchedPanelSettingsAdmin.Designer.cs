@@ -59,6 +59,8 @@ namespace DriveShaft
 						| System.Windows.Forms.AnchorStyles.Left)
 						| System.Windows.Forms.AnchorStyles.Right)));
 			this.panelItems.BackColor = System.Drawing.Color.Black;
+			this.panelItems.ForeColor = System.Drawing.Color.LightGray;
+			this.panelItems.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
 			this.panelItems.Controls.Add(this.panel2);
 			this.panelItems.Controls.Add(this.bDiscrepanciesCheck);
 			this.panelItems.Controls.Add(this.ciReminderOutlook);

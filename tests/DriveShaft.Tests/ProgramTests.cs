@@ -263,6 +263,16 @@ namespace DriveShaft.Tests
                         x = (int)Math.Round(92.0 * (chart.Width - 1) / chart.MaxX);
                         Assert.Equal(Color.White.ToArgb(), image.GetPixel(y, x).ToArgb());
                     }
+
+                    // zoomed in, the rotated chart is wider than the view and a sideways drag moves it
+                    Ui.Call(chartForm, "bZoomIn_Click", null, EventArgs.Empty);
+                    TouchedPanelFunctionality touch = ((TouchedPanelFuelChart)panel).TPVF;
+                    Control items = Ui.Find<Control>(panel, "panelItems");
+                    Assert.True(items.Width > panel.Width);
+                    int left = items.Left;
+                    Ui.Call(touch, "MouseDownHandler", panel, new MouseEventArgs(MouseButtons.Left, 1, 150, 100, 0));
+                    Ui.Call(touch, "MouseMoveHandler", panel, new MouseEventArgs(MouseButtons.Left, 0, 100, 100, 0));
+                    Assert.Equal(left - 50, items.Left);
                 }
             }
             Assert.False(File.Exists(Tools.ApplicationPath + "error.log"));
