@@ -17,7 +17,9 @@ namespace DriveShaft
 
         public FormDialog(string title)
         {
-            if (Menu != null) Menu.Dispose();
+            // Detached as well: under Mono a form that keeps it lays the content out one menu bar
+            // taller than the form shows, which hides the content's last lines.
+            if (Menu != null) { Menu.Dispose(); Menu = null; }
             SuspendLayout();
             bClose.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             bClose.ButtonImage = Properties.Resources.ButtonBack;
