@@ -45,6 +45,7 @@ namespace CysaRia
 			this.pbImage.Size = new System.Drawing.Size(75, 25);
 			this.pbImage.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
 			this.pbImage.Click += new System.EventHandler(this.pbImage_Click);
+			this.pbImage.DoubleClick += new System.EventHandler(this.pbImage_Click);
 			this.pbImage.Paint += new System.Windows.Forms.PaintEventHandler(this.pbImage_Paint);
 			// 
 			// timerClick

@@ -534,10 +534,14 @@ namespace DriveShaft.Tests
             Ui.WhenOpen<FormNumberEntry>(keypad =>
             {
                 foreach (string key in new[] { "bKeyD4", "bKeyD0", "bKeyDecSep", "bKeyD5" })
+                {
                     Ui.Call(keypad, "bKey_Click", Ui.Field(keypad, key), EventArgs.Empty);
+                    // A quick second tap on 0 reaches its picture box as a double click.
+                    if (key == "bKeyD0") { Ui.Call(Ui.Field(Ui.Field(keypad, key), "pbImage"), "OnDoubleClick", EventArgs.Empty); Ui.Settle(); }
+                }
                 Ui.Call(keypad, "bAccept_Click", null, EventArgs.Empty);
             }, () => Ui.Call(number, "timerClick_Tick", null, EventArgs.Empty));
-            Assert.Equal(40.5, number.Value);
+            Assert.Equal(400.5, number.Value);
 
             DateScroller date = new DateScroller();
             date.Value = new DateTime(2024, 2, 29);
