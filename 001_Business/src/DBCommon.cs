@@ -231,7 +231,7 @@ namespace Business
         public static SQLiteDataReader ExecuteReader(SQLiteCommand command)
         {
             ConnectionState initialConState = command.Connection.State;
-            SQLiteDataReader dr;
+            SQLiteDataReader dr = null;
 
             if ((command.Connection.State & ConnectionState.Open) != ConnectionState.Open)
             {
@@ -240,12 +240,13 @@ namespace Business
 
             try
             {
-                dr = command.ExecuteReader();
+                // A connection opened here is closed by the reader when it is closed.
+                dr = command.ExecuteReader(initialConState == ConnectionState.Closed ? CommandBehavior.CloseConnection : CommandBehavior.Default);
                 return dr;
             }
             finally
             {
-                if (initialConState == ConnectionState.Closed)
+                if (initialConState == ConnectionState.Closed && dr == null)
                 {
                     command.Connection.Close();
                 }

@@ -58,7 +58,7 @@ namespace Business
 						if (lastOperations.Count > 0)
 						{
 							DateTime maxDate = TableOperations.GetMaxDate(lastOperations);
-							while (maxDate >= repeatedMonthly.Date) repeatedMonthly = repeatedMonthly.AddMonths(1);
+							for (int months = 1; maxDate >= repeatedMonthly.Date; months++) repeatedMonthly = reminderItem.ReminderIntervalDate.AddMonths(months);
 						}
 						operationValue = repeatedMonthly.Subtract(dtCurr).Days;
 						break;
@@ -69,7 +69,7 @@ namespace Business
 						if (lastOperations.Count > 0)
 						{
 							DateTime maxDate = TableOperations.GetMaxDate(lastOperations);
-							while (maxDate >= repeatedYearly.Date) repeatedYearly = repeatedYearly.AddYears(1);
+							for (int years = 1; maxDate >= repeatedYearly.Date; years++) repeatedYearly = reminderItem.ReminderIntervalDate.AddYears(years);
 						}
 						operationValue = repeatedYearly.Subtract(dtCurr).Days;
 						break;

@@ -35,6 +35,14 @@ namespace DriveShaft.Tests
             Assert.Equal("Corsa", TableCars.GetAllCars().Single().Name);
             Assert.Equal(1200, TableCars.GetSingleCar(pk).DistanceTotal);
 
+            // The reader helper opens a closed connection itself and keeps it open for the rows.
+            DBCommon.Connection.Close();
+            System.Data.SQLite.SQLiteCommand cmd = DBCommon.Command();
+            cmd.CommandText = "SELECT [Name] FROM [Cars]";
+            using (System.Data.SQLite.SQLiteDataReader dr = DBCommon.ExecuteReader(cmd))
+                Assert.True(dr.Read() && dr.GetString(0) == "Corsa");
+            Assert.Equal(System.Data.ConnectionState.Closed, DBCommon.Connection.State);
+
             TableCars.DeleteCar(pk);
             Assert.Empty(TableCars.GetAllCars());
             Assert.Null(TableCars.GetSingleCar(pk));
@@ -187,6 +195,20 @@ namespace DriveShaft.Tests
             Assert.Equal(kept, TableReminders.GetAllReminders().Single().FKCar);
             Assert.NotNull(TableOperations.GetSingleOperation(operation));
             Assert.Equal(0, DataIntegrityCheck.PerformCheck());
+        }
+
+        [Fact]
+        public void IniFile_ReadsKeysWrittenWithSpacesAndReportsAFileItCannotRead()
+        {
+            string path = QuaraTec.Tools.ApplicationPath + "test.ini";
+            System.IO.File.WriteAllText(path, "[Main]\nname = Astra\nunit=km\n");
+            QuaraTec.IniFile ini = new QuaraTec.IniFile(path);
+            Assert.Equal("Astra", ini.IniReadValue("Main", "name"));
+            ini.IniWriteValue("Main", "name", "Corsa");
+            Assert.Equal(new[] { "[Main]", "name=Corsa", "unit=km" }, System.IO.File.ReadAllLines(path));
+
+            using (new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, System.IO.FileShare.None))
+                Assert.Throws<System.IO.IOException>(() => ini.IniReadValue("Main", "unit"));
         }
 
         [Fact]

@@ -64,6 +64,7 @@ namespace QuaraTec
             {
                 if (srIni != null)
                     srIni.Close();
+                throw;
             }
 
         }
@@ -88,6 +89,7 @@ namespace QuaraTec
             {
                 if (swIni != null)
                     swIni.Close();
+                throw;
             }
 
         }

@@ -87,9 +87,9 @@ namespace QuaraTec
                 {
                     ElementType = EIniElement.Parameter;
                     Section = "";
-                    Key = str.Substring(0, str.IndexOf("="));
+                    Key = str.Substring(0, str.IndexOf("=")).Trim();
                     if (str.IndexOf("=") + 1 < str.Length)
-                        Value = str.Substring(str.IndexOf("=") + 1);
+                        Value = str.Substring(str.IndexOf("=") + 1).Trim();
                     return;
                 }
                 else
