@@ -82,7 +82,7 @@ namespace CysaRia
 			this.nsYear.ValueChangeDownImage = ((System.Drawing.Image)(resources.GetObject("nsYear.ValueChangeDownImage")));
 			this.nsYear.ValueChangeUpImage = ((System.Drawing.Image)(resources.GetObject("nsYear.ValueChangeUpImage")));
 			this.nsYear.ValueMax = 9999;
-			this.nsYear.ValueMin = 0;
+			this.nsYear.ValueMin = 1;
 			this.nsYear.NumberChanged += new CysaRia.NumberScrollerV.NumberChangedHandler(this.nsYear_NumberChanged);
 			// 
 			// nsDay
@@ -172,11 +172,8 @@ namespace CysaRia
 
 		private int MaxDaysInMonth(int year, int month)
 		{
-			// Counts the days from the first of the month to the first of the next, so 2012-02
-			// gives 29; December 9999 throws because the next month lies past DateTime's range.
-			DateTime d1 = new DateTime(year, month, 1);
-			DateTime d2 = d1.AddMonths(1);
-			return (int)(d2 - d1).TotalDays;
+			// 2012-02 gives 29, and December 9999 gives 31.
+			return DateTime.DaysInMonth(year, month);
 		}
 
 		private void SetMaxDaysLimit(int year, int month)

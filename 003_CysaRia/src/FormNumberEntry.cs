@@ -442,10 +442,12 @@ namespace CysaRia
             // A navy box behind non-empty text marks a value that the next key will replace.
             if (_FirstKeyPress && sizeF.Width > 0)
             {
-                Brush bBrush = new SolidBrush(Color.Navy);
-                e.Graphics.FillRectangle(bBrush, (int)x, (int)tw, (int)sizeF.Width, (int)sizeF.Height);
+                using (Brush bBrush = new SolidBrush(Color.Navy))
+                    e.Graphics.FillRectangle(bBrush, (int)x, (int)tw, (int)sizeF.Width, (int)sizeF.Height);
             }
-            e.Graphics.DrawString(s, this.Font, wBrush, x, tw, new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip));
+            using (StringFormat format = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip))
+                e.Graphics.DrawString(s, this.Font, wBrush, x, tw, format);
+            wBrush.Dispose();
         }
 
         private void panelValue_Click(object sender, EventArgs e)

@@ -119,7 +119,7 @@ namespace CysaRia
 		public override string Text
 		{
 			get	{ return _Text;	}
-			set { _Text = value; }
+			set { _Text = value; pbImage.Invalidate(); }
 		}
 		
 		/// <summary>
@@ -156,11 +156,12 @@ namespace CysaRia
 		private void pbImage_Paint(object sender, PaintEventArgs e)
 		{
 			if (_Text.Length == 0) return;
-			System.Drawing.Brush brush = new System.Drawing.SolidBrush(this.ForeColor);
 			System.Drawing.SizeF size = e.Graphics.MeasureString(_Text, this.Font);
-			// Centres the text and scales the offset by DPI over 96: with width 75 and text 35
-			// wide, x is 20 at 96 DPI and 30 at 144 DPI.
-			e.Graphics.DrawString(_Text, this.Font, brush, (pbImage.Size.Width - size.Width) / 2 * (e.Graphics.DpiX / 96), (pbImage.Size.Height - size.Height) / 2 * (e.Graphics.DpiY / 96), new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.LineLimit | System.Drawing.StringFormatFlags.NoWrap));
+			// Centres the text; the box and the measured text are both in device pixels, so with
+			// width 75 and text 35 wide, x is 20 at any DPI.
+			using (System.Drawing.Brush brush = new System.Drawing.SolidBrush(this.ForeColor))
+			using (System.Drawing.StringFormat format = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.LineLimit | System.Drawing.StringFormatFlags.NoWrap))
+				e.Graphics.DrawString(_Text, this.Font, brush, (pbImage.Size.Width - size.Width) / 2, (pbImage.Size.Height - size.Height) / 2, format);
 		}
 
 		/// <summary>

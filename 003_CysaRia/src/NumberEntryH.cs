@@ -550,7 +550,9 @@ namespace CysaRia
                 default:
                     break;
             }
-            e.Graphics.DrawString(s, this.Font, b, xText, yText, new StringFormat(StringFormatFlags.NoClip | StringFormatFlags.NoWrap));
+            using (StringFormat format = new StringFormat(StringFormatFlags.NoClip | StringFormatFlags.NoWrap))
+                e.Graphics.DrawString(s, this.Font, b, xText, yText, format);
+            b.Dispose();
         }
 
         /// <summary>
@@ -568,11 +570,11 @@ namespace CysaRia
             int tick;
             int newTick = Environment.TickCount;
             // Elapsed time since the press; when TickCount has wrapped below the press value, the
-            // else branch counts up to int.MaxValue and adds the new tick.
+            // unchecked difference wraps back to the true elapsed time.
             if (newTick >= _PressedTicks)
                 tick = newTick - _PressedTicks;
             else
-                tick = (int.MaxValue - _PressedTicks) + newTick;
+                tick = unchecked(newTick - _PressedTicks);
 
             if (tick < 1500)
             {

@@ -177,9 +177,10 @@ namespace CysaRia
 			// Pattern is a .NET custom numeric format: "00" shows 5 as 05 and "0000" shows 7 as
 			// 0007; an empty pattern uses plain ToString.
 			string value = (_Pattern.Length > 0) ? Value.ToString(_Pattern) : Value.ToString();
-			System.Drawing.Brush brush = new System.Drawing.SolidBrush(this.ForeColor);
 			System.Drawing.SizeF size = e.Graphics.MeasureString(value, this.Font);
-			e.Graphics.DrawString(value, this.Font, brush, (pbMiddle.Size.Width - size.Width) / 2, (pbMiddle.Size.Height - size.Height) / 2, new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.LineLimit | System.Drawing.StringFormatFlags.NoWrap));
+			using (System.Drawing.Brush brush = new System.Drawing.SolidBrush(this.ForeColor))
+			using (System.Drawing.StringFormat format = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.LineLimit | System.Drawing.StringFormatFlags.NoWrap))
+				e.Graphics.DrawString(value, this.Font, brush, (pbMiddle.Size.Width - size.Width) / 2, (pbMiddle.Size.Height - size.Height) / 2, format);
 		}
 
 		private void NumberScroller_Paint(object sender, PaintEventArgs e)

@@ -191,8 +191,9 @@ namespace CysaRia
                 int top = 0;
                 if (sender == pbUp) top = pbUp.Height - ((int)sf.Height) / 2;
                 if (sender == pbDown) top = -((int)sf.Height) / 2;
-                Brush brush =  new SolidBrush(this.ForeColor); 
-                e.Graphics.DrawString(txt, Font,brush, ((float)(this.Size.Width - sf.Width))/2, top, new StringFormat(StringFormatFlags.NoClip | StringFormatFlags.NoWrap));
+                using (Brush brush =  new SolidBrush(this.ForeColor))
+                using (StringFormat format = new StringFormat(StringFormatFlags.NoClip | StringFormatFlags.NoWrap))
+                    e.Graphics.DrawString(txt, Font,brush, ((float)(this.Size.Width - sf.Width))/2, top, format);
             }
         }
 

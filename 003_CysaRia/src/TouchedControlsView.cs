@@ -283,6 +283,7 @@ namespace CysaRia
 		{
 			panelItems.Controls.Remove(control);
 			Utils.RemoveHandlers(control, mouseDownEventHandler, mouseUpEventHandler, mouseMoveEventHandler);
+			control.Dispose();
 
 			// Every removal lowers _TopItemIndex by one, floored at 0.
 			_TopItemIndex--;
@@ -291,7 +292,10 @@ namespace CysaRia
 		}
 		public void ClearControls()
 		{
+			Control[] removed = new Control[panelItems.Controls.Count];
+			panelItems.Controls.CopyTo(removed, 0);
 			panelItems.Controls.Clear();
+			foreach (Control control in removed) control.Dispose();
 			_TopItemIndex = 0;
 		}
 		public int FindControl(Control control)
@@ -525,8 +529,9 @@ namespace CysaRia
 			this.panelItems = new System.Windows.Forms.Panel();
 			this.panelBackground = new System.Windows.Forms.Panel();
 			this.pbBackground = new System.Windows.Forms.PictureBox();
-			this.timerAnim = new System.Windows.Forms.Timer();
-			this.timerClick = new System.Windows.Forms.Timer();
+			this.components = new System.ComponentModel.Container();
+			this.timerAnim = new System.Windows.Forms.Timer(this.components);
+			this.timerClick = new System.Windows.Forms.Timer(this.components);
 			this.panelBackground.SuspendLayout();
 			this.SuspendLayout();
 			// 

@@ -72,7 +72,8 @@ namespace CysaRia
 		private void InitializeComponent()
 		{
 			this.panelItems = new System.Windows.Forms.Panel();
-			this.timerAnim = new System.Windows.Forms.Timer();
+			this.components = new System.ComponentModel.Container();
+			this.timerAnim = new System.Windows.Forms.Timer(this.components);
 			this.SuspendLayout();
 			// 
 			// panelItems
