@@ -3,7 +3,7 @@
  * dialogs, soft-keyboard handling and translated control texts. OnLoad sets the title and records
  * the size of the first ITouchedPanel control found in the control tree. When the input panel's
  * Enabled state changes, the event handler shrinks or restores that panel and scrolls it to the
- * focused control. RefreshResourcesLocale reads the embedded resource set for the form's name and
+ * focused control. RefreshResourcesLocale reads the embedded resource set for the form's class and
  * copies each "Control.Text" entry onto the matching control. The control-tree searches below all
  * walk nested containers depth-first and return the first match.
  */
@@ -359,8 +359,8 @@ namespace DriveShaft
         protected void RefreshResourcesLocale()
         {
             // After OnLoad, this.Name is the value set in SetTaskManagerName, so resources are
-            // looked up under that name.
-            List<DriveShaft.LocalizationData> localizationResources = GetLocalizationDataFromForm(this.Name);
+            // looked up under the form's class name.
+            List<DriveShaft.LocalizationData> localizationResources = GetLocalizationDataFromForm(this.GetType().Name);
             foreach (LocalizationData eData in localizationResources)
             {
                 Control eControl = FindControlByName(this.Controls, eData.ControlName);
@@ -386,9 +386,9 @@ namespace DriveShaft
         {
             List<LocalizationData> localizationResources = new List<LocalizationData>();
 
-            // The resource base name is the assembly name plus this.Name. The baseName parameter
-            // is only copied into FormName.
-            ResourceManager localeResources = new ResourceManager(Assembly.GetExecutingAssembly().GetName().Name + "." + this.Name, Assembly.GetExecutingAssembly());
+            // The resource base name is the assembly name plus baseName, which is also copied into
+            // FormName.
+            ResourceManager localeResources = new ResourceManager(Assembly.GetExecutingAssembly().GetName().Name + "." + baseName, Assembly.GetExecutingAssembly());
             
             // Arguments true and false mean the set is created if needed but parent cultures are
             // not tried. If the exact culture has no resources, the result is null and an empty
@@ -416,7 +416,7 @@ namespace DriveShaft
                     if (strControlName.Length > 0 && strAttribute.Length > 0)
                     {
                         // Entries whose control part starts with ">>" are left out of the list.
-                        if (strControlName.Substring(0, 2) != ">>") 
+                        if (!strControlName.StartsWith(">>")) 
                         {
                             LocalizationData localizeItem = new LocalizationData();
                             localizeItem.FormName = baseName;

@@ -234,9 +234,11 @@ namespace DriveShaft
             double stepY = Chart.GetConvenientStep((chart.MaxY - chart.MinY) / (maxYWidth * _ZoomFactor / 30 + 1));
             // Year shading is drawn only when the data crosses a year boundary. Periods end on 31
             // December or at dateMax and alternate dark and light. A range from November to
-            // February two years later gives three periods: dark, light, dark.
+            // February two years later gives three periods: dark, light, dark. Days are turned
+            // into pixels at the chart's own scale, which includes any stretch to the panel.
             if (dateMin.Year < dateMax.Year)
             {
+                double pixelsPerDay = (chart.Width - 1) / (double)(chart.MaxX - chart.MinX);
                 DateTime dateWork = dateMin;
                 int widthBegin = 0;
                 int heightBegin = chart.Height - 1;
@@ -253,7 +255,7 @@ namespace DriveShaft
                     widthBegin = (dateWork - dateMin).Days;
                     widthEnd = (dateEndPeriod - dateMin).Days;
                     curColor = DarkColor ? darkColor : lightColor;
-                    chart.FillRectangle(new Rectangle((int)(widthBegin * _ZoomFactor), heightBegin, (int)(widthEnd * _ZoomFactor), heightEnd), curColor);
+                    chart.FillRectangle(new Rectangle((int)(widthBegin * pixelsPerDay), heightBegin, (int)(widthEnd * pixelsPerDay), heightEnd), curColor);
                     dateWork = dateEndPeriod.AddDays(1);
                     DarkColor = !DarkColor;
                 } while (dateWork <= dateMax);

@@ -118,7 +118,7 @@ namespace DriveShaft
       {
         case EMode.New: if (!ValidateNew()) return; break;
         case EMode.Edit: if (!ValidateExisting()) return; break;
-        case EMode.Delete: if (!ValidateForDeletion()) return; break;
+        case EMode.Delete: if (!ValidateForDeletion()) { Mode = EMode.Edit; return; } break;
       }
       _OperationTypeItem.Name = tpOperationType.OperationTypeName;
       switch (_Mode)

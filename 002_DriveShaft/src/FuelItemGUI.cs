@@ -183,20 +183,24 @@ namespace DriveShaft
             Brush brushToUse = new SolidBrush(Color.Silver);
 
             Font f = new Font("Tahoma", 8, FontStyle.Regular);
+            StringFormat format = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip);
 
             // Column layout in 96-DPI pixels: number at x 2, date at 32, amount at 95 and
             // consumption at 160 on line y 1, then odometer at 32 and notes at 95 on line y 14;
             // each is DPI-scaled, e.g. 95 at 120 DPI becomes (int)(95 * 1.25) = 118.
-            e.Graphics.DrawString(_Lp, f, brushToUse, (int)(2 * (e.Graphics.DpiX / 96)), (int)(1 * (e.Graphics.DpiY / 96)), new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip));
-            e.Graphics.DrawString(_Date, f, brushToUse, (int)(32 * (e.Graphics.DpiX / 96)), (int)(1 * (e.Graphics.DpiY / 96)), new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip));
-            e.Graphics.DrawString(_Amount + " " + _AmountUnit, f, brushToUse, (int)(95 * (e.Graphics.DpiX / 96)), (int)(1 * (e.Graphics.DpiY / 96)), new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip));
+            e.Graphics.DrawString(_Lp, f, brushToUse, (int)(2 * (e.Graphics.DpiX / 96)), (int)(1 * (e.Graphics.DpiY / 96)), format);
+            e.Graphics.DrawString(_Date, f, brushToUse, (int)(32 * (e.Graphics.DpiX / 96)), (int)(1 * (e.Graphics.DpiY / 96)), format);
+            e.Graphics.DrawString(_Amount + " " + _AmountUnit, f, brushToUse, (int)(95 * (e.Graphics.DpiX / 96)), (int)(1 * (e.Graphics.DpiY / 96)), format);
             // An empty consumption is not drawn at all, so the unit is not left standing alone;
             // the collection passes an empty string when no consumption value is available.
-            if(_Consumption.Length > 0) e.Graphics.DrawString(_Consumption + " " + _ConsumptionUnit, f, brushToUse, (int)(160 * (e.Graphics.DpiX / 96)), (int)(1 * (e.Graphics.DpiY / 96)), new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip));
+            if(_Consumption.Length > 0) e.Graphics.DrawString(_Consumption + " " + _ConsumptionUnit, f, brushToUse, (int)(160 * (e.Graphics.DpiX / 96)), (int)(1 * (e.Graphics.DpiY / 96)), format);
 
-            e.Graphics.DrawString(_TotalDistance + " " + _TotalDistanceUnit, f, brushToUse, (int)(32 * (e.Graphics.DpiX / 96)), (int)(14 * (e.Graphics.DpiY / 96)), new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip));
-            e.Graphics.DrawString(_Notes, f, brushToUse, (int)(95 * (e.Graphics.DpiX / 96)), (int)(14 * (e.Graphics.DpiY / 96)), new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip));
+            e.Graphics.DrawString(_TotalDistance + " " + _TotalDistanceUnit, f, brushToUse, (int)(32 * (e.Graphics.DpiX / 96)), (int)(14 * (e.Graphics.DpiY / 96)), format);
+            e.Graphics.DrawString(_Notes, f, brushToUse, (int)(95 * (e.Graphics.DpiX / 96)), (int)(14 * (e.Graphics.DpiY / 96)), format);
 
+            format.Dispose();
+            f.Dispose();
+            brushToUse.Dispose();
         }
 
         /** ITouchedControlGUI **/

@@ -100,6 +100,7 @@ namespace DriveShaft
         {
             Brush brushToUse = null;
             Font f = null;
+            StringFormat format = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip);
 
             // Offsets are given in 96-DPI pixels and scaled by the device DPI, so at 144 DPI the
             // second row at 23 becomes (int)(23 * 1.5) = 34.
@@ -113,20 +114,27 @@ namespace DriveShaft
             /** Row 1 **/
             brushToUse = new SolidBrush(Color.White);
             f = new Font("Tahoma", 9, FontStyle.Bold);
-            e.Graphics.DrawString(_TextTitle, f, brushToUse, XStartTitle, LinePosTitle, new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip));
+            e.Graphics.DrawString(_TextTitle, f, brushToUse, XStartTitle, LinePosTitle, format);
 
             /** Row 2 **/
+            brushToUse.Dispose();
+            f.Dispose();
             brushToUse = new SolidBrush(Color.Silver);
             f = new Font("Tahoma", 8, FontStyle.Regular);
-            e.Graphics.DrawString(_TextBottomLeft, f, brushToUse, XStart, LinePos, new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip));
+            e.Graphics.DrawString(_TextBottomLeft, f, brushToUse, XStart, LinePos, format);
 
             /** Row 2 Right **/
+            brushToUse.Dispose();
+            f.Dispose();
             brushToUse = new SolidBrush(_IsAfter ? Color.Red : Color.Silver);
             f = new Font("Tahoma", 8, FontStyle.Regular);
             SizeF mRegular = e.Graphics.MeasureString(_TextBottomRight, f);
             // Right alignment is done by measuring the text: x = box width − text width − margin,
             // e.g. 240 − (60 + 5) = 175.
-            e.Graphics.DrawString(_TextBottomRight, f, brushToUse, pbBkg.Size.Width - (mRegular.Width + XStartMarigin), LinePos, new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip));
+            e.Graphics.DrawString(_TextBottomRight, f, brushToUse, pbBkg.Size.Width - (mRegular.Width + XStartMarigin), LinePos, format);
+            format.Dispose();
+            f.Dispose();
+            brushToUse.Dispose();
         }
         /********************/
         /** ITouchedControlGUI **/

@@ -53,7 +53,8 @@ namespace DriveShaft
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TouchedPanelCarEntry));
-            this.timerAnim = new System.Windows.Forms.Timer();
+            this.components = new System.ComponentModel.Container();
+            this.timerAnim = new System.Windows.Forms.Timer(this.components);
             this.panelItems = new System.Windows.Forms.Panel();
             this.labelDistanceTotal = new System.Windows.Forms.Label();
             this.tbNotes = new System.Windows.Forms.TextBox();

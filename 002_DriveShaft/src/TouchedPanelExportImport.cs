@@ -582,8 +582,8 @@ namespace DriveShaft
 
     /// <summary>
     /// Confirms, shows the wait box, resolves the default car through TableSettings and TableCars,
-    /// writes a fixed file name and reports the count. Any exception only closes the wait box; no
-    /// message is shown.
+    /// writes a fixed file name and reports the count. Any exception closes the wait box, goes to
+    /// ErrorLog and is reported as a failure.
     /// </summary>
     private void bFuelExport_Click(object sender, EventArgs e)
     {
@@ -600,9 +600,11 @@ namespace DriveShaft
         // own failure and return -1.
         if (result >= 0) MessageBox.Show("Fuel data export successfull of total records " + result + "!");
       }
-      catch (Exception)
+      catch (Exception ex)
       {
         ProgressInfoStop();
+        ErrorLog.Save(ex);
+        MessageBox.Show("Fuel data export failed. Please take a look into error.log (the application folder)!");
       }
     }
 
@@ -621,9 +623,11 @@ namespace DriveShaft
         ProgressInfoStop();
         if (result >= 0) MessageBox.Show("Fuel data import successfull of total records " + result + "!");
       }
-      catch (Exception)
+      catch (Exception ex)
       {
         ProgressInfoStop();
+        ErrorLog.Save(ex);
+        MessageBox.Show("Fuel data import failed. Please take a look into error.log (the application folder)!");
       }
     }
 
@@ -641,9 +645,11 @@ namespace DriveShaft
         ProgressInfoStop();
         if (result >= 0) MessageBox.Show("Operations data export successfull of total records " + result + "!");
       }
-      catch (Exception)
+      catch (Exception ex)
       {
         ProgressInfoStop();
+        ErrorLog.Save(ex);
+        MessageBox.Show("Operations data export failed. Please take a look into error.log (the application folder)!");
       }
     }
 
@@ -661,9 +667,11 @@ namespace DriveShaft
         ProgressInfoStop();
         if (result >= 0) MessageBox.Show("Operations data import successfull of total records " + result + "!");
       }
-      catch (Exception)
+      catch (Exception ex)
       {
         ProgressInfoStop();
+        ErrorLog.Save(ex);
+        MessageBox.Show("Operations data import failed. Please take a look into error.log (the application folder)!");
       }
     }
 
@@ -681,9 +689,11 @@ namespace DriveShaft
         ProgressInfoStop();
         if (result >= 0) MessageBox.Show("Reminders data export successfull of total records " + result + "!");
       }
-      catch (Exception)
+      catch (Exception ex)
       {
         ProgressInfoStop();
+        ErrorLog.Save(ex);
+        MessageBox.Show("Reminders data export failed. Please take a look into error.log (the application folder)!");
       }
     }
 
@@ -701,9 +711,11 @@ namespace DriveShaft
         ProgressInfoStop();
         if (result >= 0) MessageBox.Show("Reminders data import successfull of total records " + result + "!");
       }
-      catch (Exception)
+      catch (Exception ex)
       {
         ProgressInfoStop();
+        ErrorLog.Save(ex);
+        MessageBox.Show("Reminders data import failed. Please take a look into error.log (the application folder)!");
       }
     }
 

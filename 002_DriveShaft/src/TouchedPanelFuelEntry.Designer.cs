@@ -16,7 +16,8 @@ namespace DriveShaft
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TouchedPanelFuelEntry));
-            this.timerAnim = new System.Windows.Forms.Timer();
+            this.components = new System.ComponentModel.Container();
+            this.timerAnim = new System.Windows.Forms.Timer(this.components);
             this.panelItems = new System.Windows.Forms.Panel();
             this.bConsumptionOn = new CysaRia.CheckImage();
             this.nsDateOrder = new CysaRia.NumberScrollerV();

@@ -28,7 +28,8 @@ namespace DriveShaft
         /// </summary>
         private void InitializeComponent()
         {
-            this.timerAnim = new System.Windows.Forms.Timer();
+            this.components = new System.ComponentModel.Container();
+            this.timerAnim = new System.Windows.Forms.Timer(this.components);
             this.panelItems = new System.Windows.Forms.Panel();
             this.labelDistanceRecorded = new System.Windows.Forms.Label();
             this.labelDistanceRecordedValue = new System.Windows.Forms.Label();

@@ -28,7 +28,8 @@ namespace DriveShaft
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TouchedPanelOperationEntry));
-            this.timerAnim = new System.Windows.Forms.Timer();
+            this.components = new System.ComponentModel.Container();
+            this.timerAnim = new System.Windows.Forms.Timer(this.components);
             this.panelItems = new System.Windows.Forms.Panel();
             this.nsDateOrder = new CysaRia.NumberScrollerV();
             this.labelCost2 = new System.Windows.Forms.Label();

@@ -28,7 +28,8 @@ namespace DriveShaft
         /// </summary>
         private void InitializeComponent()
         {
-            this.timerAnim = new System.Windows.Forms.Timer();
+            this.components = new System.ComponentModel.Container();
+            this.timerAnim = new System.Windows.Forms.Timer(this.components);
             this.panelItems = new System.Windows.Forms.Panel();
             this.tbName = new System.Windows.Forms.TextBox();
             this.labelOperationType = new System.Windows.Forms.Label();

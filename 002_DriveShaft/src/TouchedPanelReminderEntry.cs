@@ -37,7 +37,8 @@ namespace DriveShaft
         private void InitializeComponent()
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(TouchedPanelReminderEntry));
-            this.timerAnim = new System.Windows.Forms.Timer();
+            this.components = new System.ComponentModel.Container();
+            this.timerAnim = new System.Windows.Forms.Timer(this.components);
             this.panelItems = new System.Windows.Forms.Panel();
             this.bAdd2MobileScheduler = new CysaRia.ImageButton();
             this.bOperTypeEdit = new CysaRia.ImageButton();

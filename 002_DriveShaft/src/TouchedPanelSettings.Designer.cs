@@ -29,7 +29,8 @@ namespace DriveShaft
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TouchedPanelSettings)); 
-            this.timerAnim = new System.Windows.Forms.Timer();
+            this.components = new System.ComponentModel.Container();
+            this.timerAnim = new System.Windows.Forms.Timer(this.components);
             this.panelItems = new System.Windows.Forms.Panel();
             this.bConfirmDeletion = new CysaRia.CheckImage();
             this.bDateFormatOrder1 = new CysaRia.CheckImage();

@@ -29,7 +29,8 @@ namespace DriveShaft
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TouchedPanelSettings));
-			this.timerAnim = new System.Windows.Forms.Timer();
+			this.components = new System.ComponentModel.Container();
+			this.timerAnim = new System.Windows.Forms.Timer(this.components);
 			this.panelItems = new System.Windows.Forms.Panel();
 			this.bDiscrepanciesCheck = new System.Windows.Forms.Button();
 			this.ciReminderOutlook = new CysaRia.CheckImage();

@@ -310,9 +310,8 @@ namespace DriveShaft
             objOperation = new OperationItem();
             objOperation.FKCar = objCar.PKCar;
             objOperation.Date = new DateTime(2000 + r.Next(0, 10), 1 + r.Next(0, 11), 1 + r.Next(0, 25));
-            // The index runs from 0 to Count-2; with one type Next(0, 0) returns 0, and with no
-            // types Next(0, -1) throws ArgumentOutOfRangeException.
-            objOperation.FKOperationType = lstOperationTypes[r.Next(0, lstOperationTypes.Count - 1)].PKOperationType;
+            // The index runs from 0 to Count-1, as Next's upper bound is exclusive.
+            objOperation.FKOperationType = lstOperationTypes[r.Next(0, lstOperationTypes.Count)].PKOperationType;
             objOperation.DistanceTotal = ((objOperation.Date.Year - 2000) * 365 + objOperation.Date.Month * 30 + objOperation.Date.Day) * 7;
             // Integer division gives whole costs from 0 to 499.
             objOperation.Cost = r.Next(0, 50000) / 100;
@@ -342,8 +341,8 @@ namespace DriveShaft
         {
             objReminder = new ReminderItem();
             objReminder.FKCar = objCar.PKCar;
-            objReminder.FKOperationType = lstOperationTypes[r.Next(0, lstOperationTypes.Count - 1)].PKOperationType;
-            objReminder.FKReminderType = lstReminderTypes[r.Next(0, lstReminderTypes.Count - 1)].PKReminderType;
+            objReminder.FKOperationType = lstOperationTypes[r.Next(0, lstOperationTypes.Count)].PKOperationType;
+            objReminder.FKReminderType = lstReminderTypes[r.Next(0, lstReminderTypes.Count)].PKReminderType;
            
             // The fields filled depend on the kind of the chosen type; a kind not listed leaves
             // both interval fields and ReminderValue at their defaults.

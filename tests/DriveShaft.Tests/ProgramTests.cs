@@ -234,10 +234,12 @@ namespace DriveShaft.Tests
             using (FormFuel form = new FormFuel())
             {
                 form.Show();
+                Timer anim;
                 using (FormFuelChart chartForm = new FormFuelChart(Items<FuelItemCollection>(form, "tcvFuel")))
                 {
                     chartForm.Show();
                     Control panel = Ui.Find<Control>(chartForm, "tpFuelChart");
+                    anim = (Timer)Ui.Field(panel, "timerAnim");
                     Chart chart = (Chart)Ui.Call(chartForm, "CreateChart");
                     // 183 days are fewer than the panel's pixels, so the dates are stretched over it
                     Assert.Equal(new Size(panel.Width, panel.Height), new Size(chart.Width, chart.Height));
@@ -249,6 +251,10 @@ namespace DriveShaft.Tests
                     {
                         Assert.Equal(new Size(chart.Width, chart.Height), image.Size);
                         Assert.Equal(Color.White.ToArgb(), image.GetPixel(x, y).ToArgb());
+                        // 2024 starts 61 days in and is shaded light from there, at the stretched scale
+                        Func<int, int, int> light = (from, to) => Enumerable.Range(from, to - from).Count(px => image.GetPixel(px, 5).ToArgb() == Color.FromArgb(0, 0, 32).ToArgb());
+                        Assert.Equal(0, light(1, (int)(56.0 * (chart.Width - 1) / chart.MaxX)));
+                        Assert.True(light((int)(66.0 * (chart.Width - 1) / chart.MaxX), chart.Width - 1) > chart.Width / 2);
                     }
 
                     Ui.Find<CheckImage>(chartForm, "bRotate").Checked = true;
@@ -274,6 +280,12 @@ namespace DriveShaft.Tests
                     Ui.Call(touch, "MouseMoveHandler", panel, new MouseEventArgs(MouseButtons.Left, 0, 100, 100, 0));
                     Assert.Equal(left - 50, items.Left);
                 }
+                // a disposed panel or list stops its scroll animation
+                Assert.False(anim.Enabled);
+                TouchedControlsView list = Ui.Find<TouchedControlsView>(form, "tcvFuel");
+                list.ScrollTop();
+                list.Dispose();
+                Assert.False(((Timer)Ui.Field(list, "timerAnim")).Enabled);
             }
             Assert.False(File.Exists(Tools.ApplicationPath + "error.log"));
         }
@@ -343,6 +355,14 @@ namespace DriveShaft.Tests
             Assert.Equal(1, Ui.Call(panel, "ImportOperationsData", carItem, "operImport.csv"));
             Assert.Equal(2, Ui.Call(panel, "ImportRemindersData", carItem, "remImport.csv"));
             Assert.Equal(before, Rows(car));
+
+            // the wait box shows in the middle of the screen
+            using (CustomMessageBox box = new CustomMessageBox("Please wait!"))
+            {
+                box.Show();
+                Rectangle area = Screen.PrimaryScreen.WorkingArea;
+                Assert.Equal(new Point((area.Width - box.Width) / 2, (area.Height - box.Height) / 2), box.Location);
+            }
         }
 
         [Fact]
@@ -550,6 +570,12 @@ namespace DriveShaft.Tests
             date.DecrementDays();
             date.DecrementDays();
             Assert.Equal(new DateTime(2024, 2, 28), date.Value);
+            // the year scrolls down to 1 and no further, and December 9999 has its 31 days
+            date.Value = new DateTime(1, 5, 1);
+            Ui.Call(Ui.Field(date, "nsYear"), "SetValue", 0);
+            Assert.Equal(new DateTime(1, 5, 1), date.Value);
+            date.Value = new DateTime(9999, 12, 31);
+            Assert.Equal(new DateTime(9999, 12, 31), date.Value);
         }
 
         [Fact]
