@@ -55,7 +55,7 @@ namespace DriveShaft
 			CarItem car = TableCars.GetSingleCar( userSettings.DefaultCar );
 
 			// This count of entries for the record's car and date feeds both the default ordering
-			// and the ordering limit; a new record counts again once its car and date are set.
+			// and the ordering limit.
 			int datesFilteredCount = TableFuel.GetFuelByCarByDate( _FuelItem.FKCar, _FuelItem.Date ).Count;
 
 			bool distanceShortFilled = (_FuelItem.DistanceShort > 0);
@@ -64,7 +64,6 @@ namespace DriveShaft
 			{
 				_FuelItem.FKCar = userSettings.DefaultCar;
 				_FuelItem.Date = DateTime.Now;
-				datesFilteredCount = TableFuel.GetFuelByCarByDate( _FuelItem.FKCar, _FuelItem.Date ).Count;
 				// Places the new entry after the existing ones. For example, 2 entries already on
 				// that day give DateOrder 3.
 				_FuelItem.DateOrder = datesFilteredCount + 1;

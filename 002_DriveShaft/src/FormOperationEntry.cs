@@ -66,7 +66,8 @@ namespace DriveShaft
             CarItem carItem = TableCars.GetSingleCar(_OperationItem.FKCar);
 
             // Counts the operations already stored for this car on the item's date. In New mode
-            // the count is taken again once the date is set to now.
+            // this is the date the caller supplied, because the date is replaced with now only
+            // afterwards.
             int dateOrderLast = TableOperations.GetOperationsByCarByDate(_OperationItem.FKCar, _OperationItem.Date).Count;
 
             if (_Mode == EMode.New)
@@ -74,7 +75,6 @@ namespace DriveShaft
                 if (_OperationItem.FKCurrency < 0) _OperationItem.FKCurrency = carItem.FKUnitCurrency;
                 _OperationItem.DistanceTotal = VirtualTableNotifications.CurrentTotalDistance(_OperationItem.FKCar);
                 _OperationItem.Date = DateTime.Now;
-                dateOrderLast = TableOperations.GetOperationsByCarByDate(_OperationItem.FKCar, _OperationItem.Date).Count;
                 // A new entry goes after the existing same-day entries: with 2 already stored,
                 // DateOrder becomes 3.
                 _OperationItem.DateOrder = dateOrderLast + 1;

@@ -151,7 +151,8 @@ namespace DriveShaft
 
     /// <summary>
     /// Writes one line per fuel record of the car and returns the record count, 0 when the car has
-    /// none. The column order here is exactly the order ImportFuelData reads back.
+    /// none; a file that cannot be written throws. The column order here is exactly the order
+    /// ImportFuelData reads back.
     /// </summary>
     private int ExportFuelData(CarItem car, string fileName)
     {
@@ -187,7 +188,7 @@ namespace DriveShaft
         }
         csvFormatter.Lines.Add(fields);
       }
-      csvFormatter.WriteData();
+      if (csvFormatter.WriteData() != CsvFormat.EExitCode.Ok) throw new System.IO.IOException("output file cannot be written [" + Tools.ApplicationPath + fileName + "]");
       return fuelList.Count;
     }
 
@@ -312,7 +313,7 @@ namespace DriveShaft
         }
         csvFormatter.Lines.Add(fields);
       }
-      csvFormatter.WriteData();
+      if (csvFormatter.WriteData() != CsvFormat.EExitCode.Ok) throw new System.IO.IOException("output file cannot be written [" + Tools.ApplicationPath + fileName + "]");
       return operationsList.Count;
     }
 
@@ -455,7 +456,7 @@ namespace DriveShaft
         }
         csvFormatter.Lines.Add(fields);
       }
-      csvFormatter.WriteData();
+      if (csvFormatter.WriteData() != CsvFormat.EExitCode.Ok) throw new System.IO.IOException("output file cannot be written [" + Tools.ApplicationPath + fileName + "]");
       return remindersList.Count;
     }
 

@@ -356,6 +356,15 @@ namespace DriveShaft.Tests
             Assert.Equal(2, Ui.Call(panel, "ImportRemindersData", carItem, "remImport.csv"));
             Assert.Equal(before, Rows(car));
 
+            // an export that cannot write its file says so, and the reason goes to error.log
+            File.Delete(Tools.ApplicationPath + "fuelExport.csv");
+            Directory.CreateDirectory(Tools.ApplicationPath + "fuelExport.csv");
+            File.Delete(Tools.ApplicationPath + ErrorLog.FileName);
+            List<string> shown = Ui.Answer(DialogResult.Yes, () => Ui.Call(panel, "bFuelExport_Click", null, EventArgs.Empty));
+            Directory.Delete(Tools.ApplicationPath + "fuelExport.csv");
+            Assert.Contains("Fuel data export failed", shown.Last());
+            Assert.Contains("fuelExport.csv", File.ReadAllText(Tools.ApplicationPath + ErrorLog.FileName));
+
             // the wait box shows in the middle of the screen
             using (CustomMessageBox box = new CustomMessageBox("Please wait!"))
             {
