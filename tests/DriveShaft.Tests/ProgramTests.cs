@@ -572,6 +572,26 @@ namespace DriveShaft.Tests
             }, () => Ui.Call(number, "timerClick_Tick", null, EventArgs.Empty));
             Assert.Equal(400.5, number.Value);
 
+            // a button's text repaints when set and stays centred on a finer screen
+            using (Form host = new Form())
+            {
+                ImageButton button = new ImageButton();
+                host.Controls.Add(button);
+                host.Show();
+                bool repainted = false;
+                ((Control)Ui.Field(button, "pbImage")).Invalidated += delegate { repainted = true; };
+                button.Text = "OK";
+                Assert.True(repainted);
+                using (Bitmap image = new Bitmap(button.Width, button.Height))
+                {
+                    image.SetResolution(192, 192);
+                    using (Graphics g = Graphics.FromImage(image))
+                        Ui.Call(button, "pbImage_Paint", null, new PaintEventArgs(g, button.ClientRectangle));
+                    List<int> inked = Enumerable.Range(0, image.Width).Where(px => Enumerable.Range(0, image.Height).Any(py => image.GetPixel(px, py).A > 0)).ToList();
+                    Assert.InRange(inked.First() + inked.Last(), image.Width - 4, image.Width + 2);
+                }
+            }
+
             DateScroller date = new DateScroller();
             date.Value = new DateTime(2024, 2, 29);
             date.IncrementDays();
