@@ -1,7 +1,7 @@
 /* Stand-in for the handheld's coredll.dll GetCapture and aygshell.dll SHFullScreen, which
    FormBase.InputPanelHideIcon calls. On a desktop there is nothing to hide: GetCapture returns 0
    and SHFullScreen reports success. Built into the program's output folder and mapped to both
-   names with <dllmap> in 002_DriveShaft/App.config. */
+   names with <dllmap> in DriveShaft/App.config. */
 #include <stdint.h>
 
 intptr_t GetCapture(void) { return 0; }
