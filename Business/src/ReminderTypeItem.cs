@@ -19,10 +19,10 @@ namespace Business
     {
     }
 
-    public ReminderTypeItem(EReminderType reminderType, long pkReminder, string description)
+    public ReminderTypeItem(EReminderType reminderType, long pkReminderType, string description)
     {
       ReminderType = reminderType;
-      PKReminderType = pkReminder;
+      PKReminderType = pkReminderType;
       Description = description;
     }
 

@@ -232,28 +232,28 @@ namespace Business
         {
             OperationItem output = null;
 
-            long maxDN = -1;
+            long maxDistanceTotal = -1;
             SQLiteCommand cmd0 = DBCommon.Command();
             cmd0.CommandText = "SELECT MAX([DistanceTotal]) FROM [" + TableName + "] WHERE [FKCar] = @Car;";
             cmd0.Parameters.Add(DBCommon.Parameter("@Car", System.Data.DbType.Int64, "FKCar", fkCar));
             DBCommon.OpenConnection(cmd0);
-            object maxDNObj = cmd0.ExecuteScalar();
+            object maxDistanceTotalObj = cmd0.ExecuteScalar();
             DBCommon.CloseConnection(cmd0);
 
-            if (maxDNObj != null)
+            if (maxDistanceTotalObj != null)
             {
-                try { maxDN = Convert.ToInt64(maxDNObj); }
-                catch(Exception) { maxDN = -1; }
+                try { maxDistanceTotal = Convert.ToInt64(maxDistanceTotalObj); }
+                catch(Exception) { maxDistanceTotal = -1; }
             }
 
-            if (maxDN == -1)
+            if (maxDistanceTotal == -1)
                 return output;
 
             SQLiteCommand cmd = DBCommon.Command();
             cmd.CommandText = "SELECT " + DBCommon.GetFieldsString(_Fields, DBCommon.EFieldsStringType.ForSelect) + "  FROM [" + TableName + "] operTable WHERE [FKCar] = @Car AND [DistanceTotal] = @DistanceTotalMax ORDER BY Date ASC";
 
             cmd.Parameters.Add(DBCommon.Parameter("@Car", System.Data.DbType.Int64, "FKCar", fkCar));
-            cmd.Parameters.Add(DBCommon.Parameter("@DistanceTotalMax", System.Data.DbType.Int64, "DistanceTotal", maxDN));
+            cmd.Parameters.Add(DBCommon.Parameter("@DistanceTotalMax", System.Data.DbType.Int64, "DistanceTotal", maxDistanceTotal));
 
             DBCommon.OpenConnection(cmd);
             using (SQLiteDataReader dr = DBCommon.ExecuteReader(cmd))
@@ -396,14 +396,14 @@ namespace Business
         /// <param name="list">The list to go through.</param>
         public static long GetMaxDistanceTotal(List<OperationItem> list)
         {
-            long maxDN = 0;
+            long maxDistanceTotal = 0;
             foreach(OperationItem item in list)
             {
-                if (item.DistanceTotal > maxDN)
-                    maxDN = item.DistanceTotal;
+                if (item.DistanceTotal > maxDistanceTotal)
+                    maxDistanceTotal = item.DistanceTotal;
             }
 
-            return maxDN;
+            return maxDistanceTotal;
         }
 
         /// <summary>
