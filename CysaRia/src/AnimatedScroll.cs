@@ -139,8 +139,8 @@ namespace CysaRia
                 // starts no fling.
                 if (!_FreezeRendering) return outResult;
 
-                int time2 = Environment.TickCount;
-                double dT = time2 - _SlideTicks;
+                int ticksNow = Environment.TickCount;
+                double dT = ticksNow - _SlideTicks;
                 // TickCount wraps to negative values after about 24.9 days; adding Int32.MaxValue
                 // keeps the elapsed time from being negative.
                 if (dT < 0)

@@ -437,16 +437,16 @@ namespace CysaRia
             SizeF sizeF = e.Graphics.MeasureString(s, this.Font);
             // Vertically centres the text and right-aligns it 5 pixels from the panel's right
             // edge.
-            float tw = (panelValue.Size.Height - sizeF.Height) / 2;
+            float y = (panelValue.Size.Height - sizeF.Height) / 2;
             float x = panelValue.Size.Width - sizeF.Width - 5;
             // A navy box behind non-empty text marks a value that the next key will replace.
             if (_FirstKeyPress && sizeF.Width > 0)
             {
                 using (Brush bBrush = new SolidBrush(Color.Navy))
-                    e.Graphics.FillRectangle(bBrush, (int)x, (int)tw, (int)sizeF.Width, (int)sizeF.Height);
+                    e.Graphics.FillRectangle(bBrush, (int)x, (int)y, (int)sizeF.Width, (int)sizeF.Height);
             }
             using (StringFormat format = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip))
-                e.Graphics.DrawString(s, this.Font, wBrush, x, tw, format);
+                e.Graphics.DrawString(s, this.Font, wBrush, x, y, format);
             wBrush.Dispose();
         }
 

@@ -193,7 +193,7 @@ namespace CysaRia
                 if (sender == pbDown) top = -((int)sf.Height) / 2;
                 using (Brush brush =  new SolidBrush(this.ForeColor))
                 using (StringFormat format = new StringFormat(StringFormatFlags.NoClip | StringFormatFlags.NoWrap))
-                    e.Graphics.DrawString(txt, Font,brush, ((float)(this.Size.Width - sf.Width))/2, top, format);
+                    e.Graphics.DrawString(txt, Font,brush, (this.Size.Width - sf.Width)/2, top, format);
             }
         }
 

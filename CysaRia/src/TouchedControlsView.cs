@@ -385,10 +385,10 @@ namespace CysaRia
 		/// </summary>
 		private Int32 PanelItemsTop()
 		{
-			int pitems = panelItems.Top;
+			int panelItemsTop = panelItems.Top;
 			if(_TopItemIndex > 0)
-				pitems -= (_TopItemIndex*_ItemHeight);
-			return pitems;
+				panelItemsTop -= (_TopItemIndex*_ItemHeight);
+			return panelItemsTop;
 		}
 
 		private Int32 PanelItemsHeight()

@@ -3,10 +3,6 @@
  * start, to a TouchedPanelFunctionality set for vertical movement. That object is created on first
  * use of TPVF, which the constructor triggers right after the child controls exist, and every
  * resize is passed on to it.
- *
- * Lets a control hand out its touch-scrolling functionality. It also declares the four
- * parameterless delegates that AnimatedScroll calls on each tick to read the scrolled panel's
- * current left, top, width and height.
  */
 using System;
 using System.Windows.Forms;
@@ -106,21 +102,4 @@ namespace CysaRia
 		private System.ComponentModel.IContainer components = null;
 
 	}
-
-    /// <summary>
-    /// Defines a Touchable Functionality of a Control
-    /// Should work with TouchedPanelController
-    /// </summary>
-    public interface ITouchedPanel
-    {
-        /// <summary>
-        /// Retrieves the TouchedPanelFunctionality of the implementing Control
-        /// </summary>
-        TouchedPanelFunctionality GetTouchedPanelFunctionality();
-    }
-
-    public delegate int PanelItemsTopDelegate();
-    public delegate int PanelItemsHeightDelegate();
-    public delegate int PanelItemsLeftDelegate();
-    public delegate int PanelItemsWidthDelegate();
 }
