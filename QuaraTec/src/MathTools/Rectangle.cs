@@ -64,13 +64,13 @@ namespace MathTools
         {
             get
             {
-                double min = Vectors[0].X;
+                double max = Vectors[0].X;
                 for (int i = 1; i < Vectors.Length; i++)
                 {
-                    if (Vectors[i].X > min)
-                        min = Vectors[i].X;
+                    if (Vectors[i].X > max)
+                        max = Vectors[i].X;
                 }
-                return min;
+                return max;
             }
         }
 
@@ -92,13 +92,13 @@ namespace MathTools
         {
             get
             {
-                double min = Vectors[0].Y;
+                double max = Vectors[0].Y;
                 for (int i = 1; i < Vectors.Length; i++)
                 {
-                    if (Vectors[i].Y > min)
-                        min = Vectors[i].Y;
+                    if (Vectors[i].Y > max)
+                        max = Vectors[i].Y;
                 }
-                return min;
+                return max;
             }
         }
 

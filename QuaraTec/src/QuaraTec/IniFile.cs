@@ -97,7 +97,7 @@ namespace QuaraTec
         // read value
         public string IniReadValue(string Section, string Key)
         {
-            // reaad ini file
+            // read ini file
             ReadIniFile();
 
             // search for value
@@ -118,7 +118,7 @@ namespace QuaraTec
             if (Section.Length <= 0 || Key.Length <= 0)
                 return;
 
-            // reaad ini file
+            // read ini file
             ReadIniFile();
 
             IniSingleLine insIniSingleLine = new IniSingleLine();
