@@ -229,9 +229,9 @@ namespace DriveShaft
             this.Capture = true;
             IntPtr h = GetCapture();
             this.Capture = false;
-            int hideState1 = 8;
+            int hideSipButton = 8;
             // Try hiding...
-            SHFullScreen(h, hideState1);
+            SHFullScreen(h, hideSipButton);
         }
         protected void SIPDisabled(Control control)
         {

@@ -122,11 +122,11 @@ namespace DriveShaft
 
 		private void bAddCar_Click(object sender, EventArgs e)
 		{
-			// At most three cars are allowed. With three stored, 3 + 1 > 3 is true, so the entry
-			// dialog never opens.
-			if (TableCars.GetAllCars().Count + 1 > 3)
+			// At most TableCars._MaxCarNumber (three) cars are allowed. With three stored, 3 + 1 > 3
+			// is true, so the entry dialog never opens.
+			if (TableCars.GetAllCars().Count + 1 > TableCars._MaxCarNumber)
 			{
-				MessageBox.Show("I am sorry - you can add up to " + 3 + " cars maximum.");
+				MessageBox.Show("I am sorry - you can add up to " + TableCars._MaxCarNumber + " cars maximum.");
 				return;
 			}
 

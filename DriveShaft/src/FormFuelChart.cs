@@ -244,7 +244,7 @@ namespace DriveShaft
                 int heightBegin = chart.Height - 1;
                 int widthEnd = 0;
                 int heightEnd = chart.Height;
-                bool DarkColor = true;
+                bool darkPeriod = true;
                 Color darkColor = Color.FromArgb(0, 0, 64);
                 Color lightColor = Color.FromArgb(0, 0, 32);
                 Color curColor;
@@ -254,10 +254,10 @@ namespace DriveShaft
                     if (dateEndPeriod > dateMax) dateEndPeriod = dateMax;
                     widthBegin = (dateWork - dateMin).Days;
                     widthEnd = (dateEndPeriod - dateMin).Days;
-                    curColor = DarkColor ? darkColor : lightColor;
+                    curColor = darkPeriod ? darkColor : lightColor;
                     chart.FillRectangle(new Rectangle((int)(widthBegin * pixelsPerDay), heightBegin, (int)(widthEnd * pixelsPerDay), heightEnd), curColor);
                     dateWork = dateEndPeriod.AddDays(1);
-                    DarkColor = !DarkColor;
+                    darkPeriod = !darkPeriod;
                 } while (dateWork <= dateMax);
             }
             chart.DrawGridAxeX(Color.FromArgb(0, 0, 128), stepX);

@@ -77,7 +77,7 @@ namespace DriveShaft
             this.tcvNotification.Size = new System.Drawing.Size(240, 140);
             this.tcvNotification.TabIndex = 0;
             this.tcvNotification.TabStop = false;
-            this.tcvNotification.ItemClicked += new CysaRia.TouchedControlClickHandler(this.tcvReminder_ItemClicked);
+            this.tcvNotification.ItemClicked += new CysaRia.TouchedControlClickHandler(this.tcvNotification_ItemClicked);
             // 
             // bClose
             // 

@@ -262,13 +262,13 @@ namespace DriveShaft
         // ---------------------------------------------------------
 
         /// <summary>
-        /// The tcvReminder_ItemClicked
+        /// The tcvNotification_ItemClicked
         /// </summary>
         /// <param name="sender">The sender<see cref="TouchedControlsView"/></param>
         /// <param name="parentControl">The parentControl<see cref="Control"/></param>
         /// <param name="control">The control<see cref="Control"/></param>
         /// <param name="itemIndex">The itemIndex<see cref="int"/></param>
-        private void tcvReminder_ItemClicked(TouchedControlsView sender, Control parentControl, Control control, int itemIndex)
+        private void tcvNotification_ItemClicked(TouchedControlsView sender, Control parentControl, Control control, int itemIndex)
         {
             // itemIndex refers to the list as ReloadNotifications last filled and sorted it, so
             // the tapped row maps to its notification here.

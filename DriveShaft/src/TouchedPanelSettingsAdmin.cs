@@ -262,9 +262,9 @@ namespace DriveShaft
         Random r = new Random();
         CarItem objCar = TableCars.GetSingleCar(TableSettings.GetSettings().DefaultCar);
         FuelItem objFuel = null;
-        int iModulo = (int)this.nsFuelRecordsCount.Value;
+        int recordsCount = (int)this.nsFuelRecordsCount.Value;
 
-        for (int i = 0; i < iModulo; i++)
+        for (int i = 0; i < recordsCount; i++)
         {
             objFuel = new FuelItem();
             objFuel.FKCar = objCar.PKCar;
@@ -293,7 +293,7 @@ namespace DriveShaft
         }
         // The total is a fresh count of the whole table, so it includes rows that existed before
         // this run.
-        MessageBox.Show(iModulo + " records added - total " + TableFuel.GetAllFuel().Count());
+        MessageBox.Show(recordsCount + " records added - total " + TableFuel.GetAllFuel().Count());
 
     }
 
@@ -303,9 +303,9 @@ namespace DriveShaft
         CarItem objCar = TableCars.GetSingleCar(TableSettings.GetSettings().DefaultCar);
         List<OperationTypeItem> lstOperationTypes = TableOperationTypes.GetAllOperationTypes();
         OperationItem objOperation = null;
-        int iModulo = (int)this.nsOperationsRecordsCount.Value;
+        int recordsCount = (int)this.nsOperationsRecordsCount.Value;
 
-        for (int i = 0; i < iModulo; i++)
+        for (int i = 0; i < recordsCount; i++)
         {
             objOperation = new OperationItem();
             objOperation.FKCar = objCar.PKCar;
@@ -322,7 +322,7 @@ namespace DriveShaft
                 objOperation.Notes = objOperation.Notes + Convert.ToChar(97 + r.Next(0, 23));
             TableOperations.InsertOperation(objOperation);
         }
-        MessageBox.Show(iModulo + " records added - total " + TableOperations.GetAllOperations().Count());
+        MessageBox.Show(recordsCount + " records added - total " + TableOperations.GetAllOperations().Count());
 
     }
 
@@ -335,9 +335,9 @@ namespace DriveShaft
         // same way as for operation types.
         List<ReminderTypeItem> lstReminderTypes = VirtualTableReminderTypes.GetAllReminderTypes();
         ReminderItem objReminder = null;
-        int iModulo = (int)this.nsRemindersRecordsCount.Value;
+        int recordsCount = (int)this.nsRemindersRecordsCount.Value;
 
-        for (int i = 0; i < iModulo; i++)
+        for (int i = 0; i < recordsCount; i++)
         {
             objReminder = new ReminderItem();
             objReminder.FKCar = objCar.PKCar;
@@ -384,7 +384,7 @@ namespace DriveShaft
                 objReminder.Notes = objReminder.Notes + Convert.ToChar(97 + r.Next(0, 23));
             TableReminders.InsertReminder(objReminder);
         }
-        MessageBox.Show(iModulo + " records added - total " + TableReminders.GetAllReminders().Count());
+        MessageBox.Show(recordsCount + " records added - total " + TableReminders.GetAllReminders().Count());
     }
     #endregion
 

@@ -311,7 +311,7 @@ namespace DriveShaft.Tests
                     Assert.Equal(2, panel.OperationType);
                     Assert.Equal("pay the tax", panel.OperationDescription);
                     Ui.Call(entry, "bSave_Click", null, EventArgs.Empty);
-                }, () => Ui.Call(form, "tcvReminder_ItemClicked", null, null, new Control(), 1));
+                }, () => Ui.Call(form, "tcvNotification_ItemClicked", null, null, new Control(), 1));
 
                 OperationItem saved = TableOperations.GetAllOperationsByCar(car).Single();
                 Assert.Equal(2, saved.FKOperationType);
