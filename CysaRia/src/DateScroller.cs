@@ -102,8 +102,8 @@ namespace CysaRia
 			this.nsDay.ValueChangeUpImage = ((System.Drawing.Image)(resources.GetObject("nsDay.ValueChangeUpImage")));
 			this.nsDay.ValueMax = 31;
 			this.nsDay.ValueMin = 1;
-			this.nsDay.NumberMaxExeeded += new CysaRia.NumberScrollerV.NumberMaxExceededHandler(this.nsDay_NumberMaxExeeded);
-			this.nsDay.NumberMinExeeded += new CysaRia.NumberScrollerV.NumberMinExceededHandler(this.nsDay_NumberMinExeeded);
+			this.nsDay.NumberMaxExceeded += new CysaRia.NumberScrollerV.NumberMaxExceededHandler(this.nsDay_NumberMaxExceeded);
+			this.nsDay.NumberMinExceeded += new CysaRia.NumberScrollerV.NumberMinExceededHandler(this.nsDay_NumberMinExceeded);
 			this.nsDay.NumberChanged += new CysaRia.NumberScrollerV.NumberChangedHandler(this.nsDay_NumberChanged);
 			// 
 			// nsMonth
@@ -123,8 +123,8 @@ namespace CysaRia
 			this.nsMonth.ValueChangeUpImage = ((System.Drawing.Image)(resources.GetObject("nsMonth.ValueChangeUpImage")));
 			this.nsMonth.ValueMax = 12;
 			this.nsMonth.ValueMin = 1;
-			this.nsMonth.NumberMaxExeeded += new CysaRia.NumberScrollerV.NumberMaxExceededHandler(this.nsMonth_NumberMaxExeeded);
-			this.nsMonth.NumberMinExeeded += new CysaRia.NumberScrollerV.NumberMinExceededHandler(this.nsMonth_NumberMinExeeded);
+			this.nsMonth.NumberMaxExceeded += new CysaRia.NumberScrollerV.NumberMaxExceededHandler(this.nsMonth_NumberMaxExceeded);
+			this.nsMonth.NumberMinExceeded += new CysaRia.NumberScrollerV.NumberMinExceededHandler(this.nsMonth_NumberMinExceeded);
 			this.nsMonth.NumberChanged += new CysaRia.NumberScrollerV.NumberChangedHandler(this.nsMonth_NumberChanged);
 			// 
 			// DateScroller
@@ -241,7 +241,7 @@ namespace CysaRia
 			IndicateTheChange();
 		}
 
-		private void nsMonth_NumberMaxExeeded(NumberScrollerV sender, int value)
+		private void nsMonth_NumberMaxExceeded(NumberScrollerV sender, int value)
 		{
 			// Wraps the month to ValueMin under the freeze. The year step then re-limits the day
 			// and notifies once through nsYear_NumberChanged.
@@ -251,7 +251,7 @@ namespace CysaRia
 			nsYear.Value += 1;
 		}
 
-		private void nsMonth_NumberMinExeeded(NumberScrollerV sender, int value)
+		private void nsMonth_NumberMinExceeded(NumberScrollerV sender, int value)
 		{
 			_FreezeSetMaxDaysLimit = true;
 			nsMonth.Value = nsMonth.ValueMax;
@@ -259,12 +259,12 @@ namespace CysaRia
 			nsYear.Value -= 1;
 		}
 
-		private void nsDay_NumberMaxExeeded(NumberScrollerV sender, int value)
+		private void nsDay_NumberMaxExceeded(NumberScrollerV sender, int value)
 		{
 			IncrementDays();
 		}
 
-		private void nsDay_NumberMinExeeded(NumberScrollerV sender, int value)
+		private void nsDay_NumberMinExceeded(NumberScrollerV sender, int value)
 		{
 			DecrementDays();
 		}

@@ -46,14 +46,14 @@ namespace CysaRia
         /// as it was.
         /// </summary>
         public delegate void NumberMinExceededHandler(NumberEntryH sender);
-        public event NumberMinExceededHandler NumberMinExeeded;
+        public event NumberMinExceededHandler NumberMinExceeded;
 
         /// <summary>
         /// Raised instead of a change when a value above ValueMax is set; the stored value is left
         /// as it was.
         /// </summary>
         public delegate void NumberMaxExceededHandler(NumberEntryH sender);
-        public event NumberMaxExceededHandler NumberMaxExeeded;
+        public event NumberMaxExceededHandler NumberMaxExceeded;
 
         /// <summary>
         /// Callback the host supplies to return the form that owns the entry dialog; ParentFormPtr
@@ -346,8 +346,8 @@ namespace CysaRia
             {
                 timerValue.Enabled = false;
                 _MouseDown = EMouseDownState.MouseUp;
-                if (NumberMaxExeeded != null)
-                    NumberMaxExeeded(this);
+                if (NumberMaxExceeded != null)
+                    NumberMaxExceeded(this);
                 TextRefresh();
             }
             else
@@ -356,8 +356,8 @@ namespace CysaRia
                 {
                     timerValue.Enabled = false;
                     _MouseDown = EMouseDownState.MouseUp;
-                    if (NumberMinExeeded != null)
-                        NumberMinExeeded(this);
+                    if (NumberMinExceeded != null)
+                        NumberMinExceeded(this);
                     TextRefresh();
                 }
                 else

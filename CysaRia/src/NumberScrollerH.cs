@@ -76,13 +76,13 @@ namespace CysaRia
             remove { NumberChangedEvent -= value; }
         }
 
-		public event NumberMinExceededHandler NumberMinExeeded
+		public event NumberMinExceededHandler NumberMinExceeded
 		{
 			add { NumberMinExceededEvent += value; }
 			remove { NumberMinExceededEvent -= value; }
 		}
 
-		public event NumberMaxExceededHandler NumberMaxExeeded
+		public event NumberMaxExceededHandler NumberMaxExceeded
 		{
 			add { NumberMaxExceededEvent += value; }
 			remove { NumberMaxExceededEvent -= value; }

@@ -30,19 +30,19 @@ namespace CysaRia
         /// <summary>
         /// An out-of-range request leaves _Value untouched and only reports the rejected number, so
         /// a handler may wrap it, as the time picker does. Example: with ValueMax 23, an up press
-        /// calls SetValue(24), NumberMaxExeeded receives 24, and the display stays at 23.
+        /// calls SetValue(24), NumberMaxExceeded receives 24, and the display stays at 23.
         /// </summary>
         public void SetValue(int value)
         {
             if (value > _ValueMax)
             {
-                if (NumberMaxExeededInvoker != null)
-                    NumberMaxExeededInvoker(this, value);
+                if (NumberMaxExceededInvoker != null)
+                    NumberMaxExceededInvoker(this, value);
             }
             else if (value < _ValueMin)
             {
-                if (NumberMinExeededInvoker != null)
-                    NumberMinExeededInvoker(this, value);
+                if (NumberMinExceededInvoker != null)
+                    NumberMinExceededInvoker(this, value);
             }
             else
             {
@@ -74,19 +74,19 @@ namespace CysaRia
         }
 
         public delegate void NumberMinExceededHandler(NumberScrollerV sender, int value);
-        NumberMinExceededHandler NumberMinExeededInvoker = null;
-        public event NumberMinExceededHandler NumberMinExeeded
+        NumberMinExceededHandler NumberMinExceededInvoker = null;
+        public event NumberMinExceededHandler NumberMinExceeded
         {
-            add { NumberMinExeededInvoker += value; }
-            remove { NumberMinExeededInvoker -= value; }
+            add { NumberMinExceededInvoker += value; }
+            remove { NumberMinExceededInvoker -= value; }
         }
 
         public delegate void NumberMaxExceededHandler(NumberScrollerV sender, int value);
-        NumberMaxExceededHandler NumberMaxExeededInvoker = null;
-        public event NumberMaxExceededHandler NumberMaxExeeded
+        NumberMaxExceededHandler NumberMaxExceededInvoker = null;
+        public event NumberMaxExceededHandler NumberMaxExceeded
         {
-            add { NumberMaxExeededInvoker += value; }
-            remove { NumberMaxExeededInvoker -= value; }
+            add { NumberMaxExceededInvoker += value; }
+            remove { NumberMaxExceededInvoker -= value; }
         }
 
         #endregion

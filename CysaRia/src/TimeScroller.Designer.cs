@@ -59,8 +59,8 @@ namespace CysaRia
             this.nsMinute.ValueChangeUpImage = ((System.Drawing.Image)(resources.GetObject("nsMinute.ValueChangeUpImage")));
             this.nsMinute.ValueMax = 59;
             this.nsMinute.ValueMin = 0;
-            this.nsMinute.NumberMaxExeeded += new CysaRia.NumberScrollerV.NumberMaxExceededHandler(this.nsMinute_NumberMaxExeeded);
-            this.nsMinute.NumberMinExeeded += new CysaRia.NumberScrollerV.NumberMinExceededHandler(this.nsMinute_NumberMinExeeded);
+            this.nsMinute.NumberMaxExceeded += new CysaRia.NumberScrollerV.NumberMaxExceededHandler(this.nsMinute_NumberMaxExceeded);
+            this.nsMinute.NumberMinExceeded += new CysaRia.NumberScrollerV.NumberMinExceededHandler(this.nsMinute_NumberMinExceeded);
             // 
             // nsHour
             // 
@@ -78,8 +78,8 @@ namespace CysaRia
             this.nsHour.ValueChangeUpImage = ((System.Drawing.Image)(resources.GetObject("nsHour.ValueChangeUpImage")));
             this.nsHour.ValueMax = 23;
             this.nsHour.ValueMin = 0;
-            this.nsHour.NumberMaxExeeded += new CysaRia.NumberScrollerV.NumberMaxExceededHandler(this.nsHour_NumberMaxExeeded);
-            this.nsHour.NumberMinExeeded += new CysaRia.NumberScrollerV.NumberMinExceededHandler(this.nsHour_NumberMinExeeded);
+            this.nsHour.NumberMaxExceeded += new CysaRia.NumberScrollerV.NumberMaxExceededHandler(this.nsHour_NumberMaxExceeded);
+            this.nsHour.NumberMinExceeded += new CysaRia.NumberScrollerV.NumberMinExceededHandler(this.nsHour_NumberMinExceeded);
             // 
             // TimeScroller
             // 

@@ -52,7 +52,7 @@ namespace CysaRia
             remove { DayDecreaseChangeInvoker -= value; }
         }
 
-        private void nsHour_NumberMaxExeeded(NumberScrollerV sender, int value)
+        private void nsHour_NumberMaxExceeded(NumberScrollerV sender, int value)
         {
             // Wraps to ValueMin before notifying, so subscribers read the new hour.
             nsHour.Value = nsHour.ValueMin;
@@ -61,14 +61,14 @@ namespace CysaRia
                 DayIncreaseChangeInvoker(this);
         }
 
-        private void nsHour_NumberMinExeeded(NumberScrollerV sender, int value)
+        private void nsHour_NumberMinExceeded(NumberScrollerV sender, int value)
         {
             nsHour.Value = nsHour.ValueMax;
 
             if (DayDecreaseChangeInvoker != null)
                 DayDecreaseChangeInvoker(this);
         }
-        private void nsMinute_NumberMaxExeeded(NumberScrollerV sender, int value)
+        private void nsMinute_NumberMaxExceeded(NumberScrollerV sender, int value)
         {
             // The minute is reset before the hour is bumped, so a carry into a new day is reported
             // with the picker at 00:00. Example: 23:59 plus one minute gives minute 0, then hour
@@ -77,7 +77,7 @@ namespace CysaRia
             nsHour.Value += 1;
         }
 
-        private void nsMinute_NumberMinExeeded(NumberScrollerV sender, int value)
+        private void nsMinute_NumberMinExceeded(NumberScrollerV sender, int value)
         {
             nsMinute.Value = nsMinute.ValueMax;
             // Going below 00 minutes borrows from the hour, which can wrap to 23 and raise
