@@ -108,7 +108,7 @@ namespace DriveShaft
             this.Menu = this.mainMenu;
             this.Name = "FormOperationEntry";
             this.Text = "FormOperationEntry";
-            this.Load += new System.EventHandler(this.FormFuelEntry_Load);
+            this.Load += new System.EventHandler(this.FormOperationEntry_Load);
             this.ResumeLayout(false);
 
         }

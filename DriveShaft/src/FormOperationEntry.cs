@@ -48,7 +48,7 @@ namespace DriveShaft
 
         // METHODS -------------------------------------------------------------
 
-        private void FormFuelEntry_Load(object sender, EventArgs e)
+        private void FormOperationEntry_Load(object sender, EventArgs e)
         {
             SettingsItem settings;
 

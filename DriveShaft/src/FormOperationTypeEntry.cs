@@ -83,7 +83,7 @@ namespace DriveShaft
     /// Runs on Load and again from bNew_Click, so the panel shows the item's current name, which is
     /// empty after a switch to New.
     /// </summary>
-    private void FormFuelEntry_Load(object sender, EventArgs e)
+    private void FormOperationTypeEntry_Load(object sender, EventArgs e)
     {
       tpOperationType.OperationTypeName = _OperationTypeItem.Name;
     }
@@ -98,7 +98,7 @@ namespace DriveShaft
       bNew.Visible = false;
       bDelete.Visible = false;
       Mode = EMode.New;
-      FormFuelEntry_Load(this, null);
+      FormOperationTypeEntry_Load(this, null);
     }
 
     private void bSave_Click(object sender, EventArgs e)
@@ -291,7 +291,7 @@ namespace DriveShaft
       Menu = mainMenu;
       Name = "FormOperationTypeEntry";
       Text = "FormOperationTypeEntry";
-      Load += new EventHandler(FormFuelEntry_Load);
+      Load += new EventHandler(FormOperationTypeEntry_Load);
       ResumeLayout(false);
     }
   }

@@ -143,7 +143,7 @@ namespace DriveShaft
             this.tcvOperations.Size = new System.Drawing.Size(240, 184);
             this.tcvOperations.TabIndex = 5;
             this.tcvOperations.TabStop = false;
-            this.tcvOperations.ItemClicked += new CysaRia.TouchedControlClickHandler(tcvOperation_ItemClicked);
+            this.tcvOperations.ItemClicked += new CysaRia.TouchedControlClickHandler(tcvOperations_ItemClicked);
             // 
             // bClose
             // 
@@ -209,7 +209,7 @@ namespace DriveShaft
             this.Menu = this.mainMenu;
             this.Name = "FormOperations";
             this.Text = "FormOperations";
-            this.Load += new System.EventHandler(FormOperation_Load);
+            this.Load += new System.EventHandler(FormOperations_Load);
             this.ResumeLayout(false);
         }
 

@@ -37,7 +37,7 @@ namespace DriveShaft
 
         #region Event Handling
 
-        private void FormOperation_Load(object sender, EventArgs e)
+        private void FormOperations_Load(object sender, EventArgs e)
         {
             // Starts the form in edit mode, with delete mode off and the pen and bin images set to
             // match.
@@ -213,7 +213,7 @@ namespace DriveShaft
         }
 
         /// <summary>
-        /// Turning DeleteMode on changes how tcvOperation_ItemClicked reacts to a click on an
+        /// Turning DeleteMode on changes how tcvOperations_ItemClicked reacts to a click on an
         /// item's control named "pbButton".
         /// </summary>
         private void bDeleteMode_Click(object sender, EventArgs e)
@@ -249,7 +249,7 @@ namespace DriveShaft
         /// Any other click, in either mode, opens the item in the editor. The list is redrawn in
         /// every case.
         /// </summary>
-        private void tcvOperation_ItemClicked(TouchedControlsView sender, Control parentControl, Control control, int itemIndex)
+        private void tcvOperations_ItemClicked(TouchedControlsView sender, Control parentControl, Control control, int itemIndex)
         {
             OperationItemCollection ic = tcvOperations.GetItems() as OperationItemCollection;
             if (ic != null)

@@ -153,7 +153,7 @@ namespace DriveShaft
             this.Menu = this.mainMenu;
             this.Name = "FormOperationsFilter";
             this.Text = "FormOperationsFilter";
-            this.Load += new System.EventHandler(this.FormSettings_Load);
+            this.Load += new System.EventHandler(this.FormOperationsFilter_Load);
             this.ResumeLayout(false);
 
 		}

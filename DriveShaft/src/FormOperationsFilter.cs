@@ -20,7 +20,7 @@ namespace DriveShaft
             if (this.Menu != null) this.Menu.Dispose();
         }
 
-        private void FormSettings_Load(object sender, EventArgs e)
+        private void FormOperationsFilter_Load(object sender, EventArgs e)
         {
             SettingsSet2 settingsSet2 = TableSettings.GetSettingsSet2();
 

@@ -63,7 +63,7 @@ namespace DriveShaft
 			this.tpReminder.Size = new System.Drawing.Size(240, 237);
 			this.tpReminder.TabIndex = 1;
 			this.tpReminder.TabStop = false;
-			this.tpReminder.OperationTypeEdition += new OperationTypeEditionHandler(this.tpOperation_OperationTypeEdition);
+			this.tpReminder.OperationTypeEdition += new OperationTypeEditionHandler(this.tpReminder_OperationTypeEdition);
 			this.tpReminder.ParentForm += new TouchedPanelReminderEntry.ParentFormHandler(this.tpReminder_ParentForm);
 			this.tpReminder.Add2MobileScheduler += new TouchedPanelReminderEntry.Add2MobileSchedulerHandler(this.tpReminder_Add2MobileScheduler);
 			// 

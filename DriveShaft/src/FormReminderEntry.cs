@@ -217,7 +217,7 @@ namespace DriveShaft
 			return ValidateNew();
 		}
 
-		private DialogResult tpOperation_OperationTypeEdition(FormOperationTypeEntry.EMode mode, OperationTypeItem item)
+		private DialogResult tpReminder_OperationTypeEdition(FormOperationTypeEntry.EMode mode, OperationTypeItem item)
 		{
 			FormOperationTypeEntry dlg = new FormOperationTypeEntry(mode, item);
 
