@@ -11,13 +11,12 @@ namespace CysaRia
     public class CustomMessageBox : Form
     {
         #region Designer code
-        private System.ComponentModel.IContainer components;
+        private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label labelText;
         #endregion
 
         public CustomMessageBox(String text)
         {
-            this.components = null;
             this.InitializeComponent();
 
             // Centering needs the size set by InitializeComponent, so it must come after it; e.g.
