@@ -39,12 +39,12 @@ namespace DriveShaft
         {
             // The scale factor is device DPI divided by 96, so a 192 dpi screen gives 2 and a 96
             // dpi screen gives 1.
-            Graphics refCreateGraphics = this.CreateGraphics(); 
+            Graphics graphics = this.CreateGraphics(); 
 
-            _ScaleFactor.Height = refCreateGraphics.DpiX / 96;
-            _ScaleFactor.Width = refCreateGraphics.DpiY / 96;
+            _ScaleFactor.Height = graphics.DpiX / 96;
+            _ScaleFactor.Width = graphics.DpiY / 96;
 
-            refCreateGraphics.Dispose();
+            graphics.Dispose();
 
             components = new System.ComponentModel.Container();
             // Creating the InputPanel with the container makes it one of the container's
